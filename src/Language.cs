@@ -560,9 +560,7 @@ namespace quadeRia
             setup_Area_label32SetupArea = DicLanguage["setup_Area_label32SetupArea"];
             setup_Area_label41Name = DicLanguage["setup_Area_label41Name"];
             setup_Area_label41SetupArea = DicLanguage["setup_Area_label41SetupArea"];
-            // The XML key read for this field is the one for label41, not label63. Renaming keys
-            // must keep this pairing in mind.
-            setup_Area_label63Name = DicLanguage["setup_Area_label41Name"];
+            setup_Area_label63Name = DicLanguage["setup_Area_label63Name"];
             setup_Area_label63SetupArea = DicLanguage["setup_Area_label63SetupArea"];
 
             //单机

@@ -1,10 +1,7 @@
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using HyperInformation;
 
 using DevComponents.DotNetBar;
-using SerialPortDataClass01;
-using lanvaFen_Library_CS_v001;
 
 namespace quadeRia
 {

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Resources;
 using System.IO.Ports;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Controls;
 using System.Security.AccessControl;
 using static quadeRia.MainForm;
 

@@ -2,9 +2,7 @@ namespace quadeRia
 {
     using System.Collections.Concurrent;
     using System.Timers;
-    using DevComponents.AdvTree;
     using DevComponents.DotNetBar;
-    using DevComponents.DotNetBar.SuperGrid;
     using System.Windows.Forms;
     using Microsoft.Win32;
 

@@ -1,6 +1,4 @@
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Rendering;
 using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;

@@ -1,6 +1,5 @@
 namespace quadeRia
 {
-    using ControlExpand;
     using DevComponents.DotNetBar;
     using quadeRia.Properties;
     using System;
