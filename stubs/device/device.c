@@ -44,11 +44,19 @@ static const uint16_t defaults[64] = {
     0x0311, 1, 3, 100, 2000, 1500, 250, 12000, 800, 3000, 50, 24000, 10000, 500, 3000, 1200,
     100, 0, 3, 1, 1, 4, 1000, 200, 16, 7, 60, 2, 300, 5, 1, 2500, 333, [41] = 1000, [63] = 5021 };
 static int streaming, spos;
+static double next_records;
 
 struct motor { int en; double cmd, torque, speed, current, pos; };
 static struct motor m[2];
 
 static void on_signal(int sig) { quit = 1; }
+
+static double now(void)
+{
+    struct timespec ts;
+    clock_gettime(CLOCK_MONOTONIC, &ts);
+    return ts.tv_sec + ts.tv_nsec / 1e9;
+}
 
 static int32_t be32(const uint8_t *b) { return (int32_t)((uint32_t)b[0] << 24 | b[1] << 16 | b[2] << 8 | b[3]); }
 static void put16(uint8_t *b, unsigned v) { b[0] = v >> 8; b[1] = v; }
@@ -113,7 +121,9 @@ static void frame(const uint8_t *b, int n)
 
     if (b[0] == 0xFA) {
         k = n == 4 ? b[1] : b[4];
-        if (k == 0) { streaming = 1; spos = 0; }
+        /* The program waits about 1.5 s after this frame and drops what came meanwhile
+           (buttonSetupConnect_Click), so the stream starts after 2 s. */
+        if (k == 0) { streaming = 1; spos = 0; next_records = now() + 2; }
         if (k == 0x08) memcpy(par[2], par[1], sizeof par[1]);
         /* copy A to B, from the top down so that the shared cells are read before written */
         if (k == 0xFA && type == DOUBLE)
@@ -241,19 +251,12 @@ static void stream_records(int count)
     send_bytes(r, 4 * count);
 }
 
-static double now(void)
-{
-    struct timespec ts;
-    clock_gettime(CLOCK_MONOTONIC, &ts);
-    return ts.tv_sec + ts.tv_nsec / 1e9;
-}
-
 int main(int argc, char **argv)
 {
     const char *link = "/dev/ttyUSB9";
     uint8_t buf[4096];
     int i, k, n, len = 0, slave;
-    double t, last, next_records = 0;
+    double t, last;
     struct termios tio;
     struct sigaction sa = { 0 };
 
@@ -301,8 +304,8 @@ int main(int argc, char **argv)
         t = now();
         for (k = 0; k < 2; k++) step(&m[k], k, t - last);
         last = t;
-        /* about 400 records a second, in writes of whole records */
-        if (streaming && t >= next_records) { stream_records(4); next_records = t + 0.01; }
+        /* about 100 records a second, a pass a second, in writes of whole records */
+        if (streaming && t >= next_records) { stream_records(4); next_records = t + 0.04; }
     }
     unlink(link);
     close(slave);

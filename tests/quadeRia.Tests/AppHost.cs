@@ -110,3 +110,45 @@ namespace quadeRia.Tests
         }
     }
 }
+
+namespace quadeRia.Tests
+{
+    /// <summary>The simulated device (stubs/device) of one type, on a pty linked at port, for one test.</summary>
+    public sealed class DeviceHost : IDisposable
+    {
+        private readonly System.Diagnostics.Process device;
+        public readonly string Port;
+
+        public DeviceHost(string type, string port, string options = "")
+        {
+            Port = port;
+            File.Delete(port);
+            device = System.Diagnostics.Process.Start(AppDomain.CurrentDomain.BaseDirectory + "quadeRia-device",
+                "--type " + type + " --port " + port + " " + options);
+            while (!File.Exists(port))
+            {
+                Assert.False(device.HasExited, "the device stopped");
+                Thread.Sleep(50);
+            }
+        }
+
+        /// <summary>Starts MainForm with this device type in info.ini and opens the device's port with Start.</summary>
+        public AppHost Connect(string devType, int tab = -1)
+        {
+            File.WriteAllText(AppDomain.CurrentDomain.BaseDirectory + "info.ini", "[config]\r\nLanguage=Chinese\r\nDevType=" + devType + "\r\n");
+            var app = AppHost.StartMain();
+            if (tab >= 0) app.Ui(() => app.Get<DevComponents.DotNetBar.TabControl>("tabControl1").SelectedTabIndex = tab);
+            app.Ui(() => app.Get<ComboBox>("cmbPort").SelectedItem = Port);
+            app.Click("btnStart");
+            return app;
+        }
+
+        public void Stop()
+        {
+            if (!device.HasExited) { device.Kill(); device.WaitForExit(); }
+            File.Delete(Port);
+        }
+
+        public void Dispose() => Stop();
+    }
+}
