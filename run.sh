@@ -11,7 +11,7 @@ device=$!
 trap 'kill $device $xvfb 2>/dev/null' EXIT
 while [ ! -e $port ]; do kill -0 $device || exit 1; sleep 0.1; done
 if [ -z "$DISPLAY" ]; then
-  Xvfb :99 -screen 0 1280x1024x24 & xvfb=$!; sleep 1
+  Xvfb :99 -screen 0 1920x1080x24 & xvfb=$!; sleep 1
   export DISPLAY=:99
 fi
 LD_PRELOAD=$out/ptyfix.so MONO_IOMAP=all mono stubs/Launcher/bin/Debug/net48/Launcher.exe "$out/quadeRia.exe"

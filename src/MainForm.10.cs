@@ -22,6 +22,7 @@ namespace quadeRia
             ushort us_temp1;
 
             int j;
+            int offset;
 
             byte checkSum;
 
@@ -59,7 +60,7 @@ namespace quadeRia
             vcRecv = (byte[])comRecvQueue.Dequeue();
 
             // Anything shorter than 5 bytes is dropped, and since it has already been dequeued it
-            // is lost. This minimum also keeps vcRecv[1] in range for the 0xAC 0xEE test below.
+            // is lost.
             if (vcRecv.Length < 5)
                 return;
 
@@ -91,6 +92,8 @@ namespace quadeRia
 
             while (true)
             {
+                // Each pass decodes the frame that starts after the bytes decoded so far.
+                offset = vcRecv.Length - lengthTemp;
                 //--------------------------------------
                 //刷新工作状态
                 if (buttonFlag.Enabled == false)
@@ -110,18 +113,18 @@ namespace quadeRia
 
                     // The 0xAC 0xEE packet is 11 bytes and checksummed; the 0xED packets on this
                     // tab carry no checksum.
-                    if ((vcRecv[0] == 0xAC) && (vcRecv[1] == 0xEE) && lengthTemp >= (11))
+                    if (lengthTemp >= (11) && (vcRecv[offset] == 0xAC) && (vcRecv[offset + 1] == 0xEE))
                     {
                         richTextBox7.Text += string.Format("receive {0}", "start ac ee") + Environment.NewLine;
                         richTextBox7.Text += string.Format("{0:x} {1:x} {2:x} {3:x} {4:x} {5:x} {6:x} {7:x} {8:x} {9:x} {10:x}",
                             vcRecv[0], vcRecv[1], vcRecv[2], vcRecv[3], vcRecv[4], vcRecv[5], vcRecv[6], vcRecv[7], vcRecv[8], vcRecv[9], vcRecv[10]) + Environment.NewLine;
 
-                        // After this subtraction the general checks below test vcRecv[0], which is
+                        // After this subtraction the general checks below test vcRecv[offset], which is
                         // 0xAC, so neither matches and this pass ends the loop.
                         lengthTemp -= (11);
 
                         vcPack = new byte[11];
-                        Array.Copy(vcRecv, 0, vcPack, 0, 11);
+                        Array.Copy(vcRecv, offset, vcPack, 0, 11);
 
                         #region//crc校验
                         // The checksum is the plain sum of bytes 0 to 8 kept in 16 bits, with the
@@ -137,17 +140,17 @@ namespace quadeRia
                         checkSum = (byte)us_temp1;
                         if (checkSum != vcPack[9])
                         {
-                            // A failed check returns at once and the rest of this packet is
+                            // A failed check ends the loop and the rest of this packet is
                             // dropped.
                             richTextBox7.Text += string.Format("receive {0}", "crc 1 error") + Environment.NewLine;
-                            return;
+                            break;
                         }
 
                         checkSum = (byte)(us_temp1 >> 8);
                         if (checkSum != vcPack[10])
                         {
                             richTextBox7.Text += string.Format("receive {0}", "crc 2 error") + Environment.NewLine;
-                            return;
+                            break;
                         }
                         #endregion
 
@@ -280,7 +283,7 @@ namespace quadeRia
                         else
                             textBox7_2.Text = string.Format("-{0}", us_current);
                     }
-                    else if ((vcRecv[0] == 0xED) && lengthTemp >= (6))
+                    else if (lengthTemp >= (6) && (vcRecv[offset] == 0xED))
                     {
                         // lengthTemp is reduced here before the general 0xEE/0xED checks further
                         // down see it. On this tab a lone 6-byte 0xED packet therefore fills only
@@ -288,7 +291,7 @@ namespace quadeRia
                         // bytes arrived.
                         lengthTemp -= (6);
                         vcPack = new byte[6];
-                        Array.Copy(vcRecv, 0, vcPack, 0, 6);
+                        Array.Copy(vcRecv, offset, vcPack, 0, 6);
 
                         //--------------------------------------
 
@@ -373,13 +376,13 @@ namespace quadeRia
 
 
                 //------------------------------高级功能
-                if ((vcRecv[0] == 0xEE) && lengthTemp >= (13))
+                if (lengthTemp >= (13) && (vcRecv[offset] == 0xEE))
                 {
                     // A 0xEE status packet is 13 bytes. Only the first 13 are copied, and
                     // lengthTemp drops by that much.
                     lengthTemp -= (13);
                     vcPack = new byte[13];
-                    Array.Copy(vcRecv, 0, vcPack, 0, 13);
+                    Array.Copy(vcRecv, offset, vcPack, 0, 13);
 
                     if (is_debug == true)
                     {
@@ -505,11 +508,11 @@ namespace quadeRia
 
                     }
                 }
-                else if ((vcRecv[0] == 0xED) && lengthTemp >= (6))
+                else if (lengthTemp >= (6) && (vcRecv[offset] == 0xED))
                 {
                     lengthTemp -= (6);
                     vcPack = new byte[6];
-                    Array.Copy(vcRecv, 0, vcPack, 0, 6);
+                    Array.Copy(vcRecv, offset, vcPack, 0, 6);
 
                     if (is_debug == true)
                     {

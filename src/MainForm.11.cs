@@ -273,8 +273,10 @@ namespace quadeRia
                 g_is_wz_mode = true;
             }
             // distanceTemp - 1 is int arithmetic, so a mode nibble of 0 passes -1 rather than
-            // wrapping to 255.
-            单机_enable_操作(distanceTemp - 1);
+            // wrapping to 255. The mode comes with every status pass, so while the motor is
+            // enabled (buttonDisableControl usable) its buttons are left as buttonControl set them.
+            if (!buttonDisableControl.Enabled)
+                单机_enable_操作(distanceTemp - 1);
             // The high nibble of tempBuf2 that chose the signal-type label above also selects the
             // second feedback label set. Here the values 1–6 map directly to labels 1–6.
             distanceTemp = tempBuf2;
@@ -521,15 +523,15 @@ namespace quadeRia
                 }
                 buttonWrite[i].Enabled = true;
             }
+            // Processtimer stays off during the wait and the probe and is turned back on only after
+            // a matching frame. Anything received during the wait is discarded by the clears below.
+            this.Processtimer.Enabled = false;
             // Pumps messages for 152 × 10 ms, about 1.5 s, while this handler stays blocked.
             for (i = 0; i <= 151; i++)
             {
                 Application.DoEvents();
                 Thread.Sleep(10);
             }
-            // Processtimer stays off during the probe and is turned back on only after a matching
-            // frame. Anything received during the wait above is discarded by these clears.
-            this.Processtimer.Enabled = false;
             comRecvQueue.Clear();
             byteQueue.Clear();
             num = this.probe_queue_get_right_data();

@@ -369,13 +369,13 @@ namespace quadeRia
             {
                 while (byteQueue.Count >= 4)
                 {
-                    Application.DoEvents();
-
                     byte data1, data2, data3, data4;
                     data1 = (byte)byteQueue.Dequeue();
                     data2 = (byte)byteQueue.Dequeue();
                     data3 = (byte)byteQueue.Dequeue();
                     data4 = (byte)byteQueue.Dequeue();
+
+                    Application.DoEvents();
 
                     // The first argument is the fourth byte plus one, so records ending 0x00, 0x01
                     // and 0x02 go to 1, 2 and 3. These are the same numbers

@@ -4,11 +4,13 @@
    in the README. It answers each status request with the frame the program decodes for that
    device type, takes the run commands, and plays setup mode. Everything it reports is its own
    state, changed only by the frames it receives: speed follows the commanded speed, position
-   integrates speed or jumps to a move target, current follows torque or acceleration.
-   Work mode, signal type and feedback are parameters 20, 19 and 18 of its setup table.
+   integrates speed or jumps to a move target, current follows torque or acceleration; a torque
+   command lapses after 1 s unless it is sent again (the program resends it every 300 ms).
+   Work mode, signal type and feedback are parameters 20, 19 and 18 of its setup table; --mode
+   sets the work mode at power-on.
 
    Usage: quadeRia-device [--type single|double|servo185|servo170|servo170g3] [--port /dev/ttyUSB9]
-                          [--fault N] [--temp N] [--volt N (0.1 V)] [--fw N]
+                          [--fault N] [--temp N] [--volt N (0.1 V)] [--fw N] [--mode N]
    It links the pty's program end at --port and removes the link on SIGTERM or SIGINT.
    Build: gcc -O2 -o quadeRia-device device.c -lm */
 #define _GNU_SOURCE
@@ -40,7 +42,7 @@ static volatile sig_atomic_t quit;
 static uint16_t par[3][NPAR];
 static const int items[35] = { 0, 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 11, 12, 13, 14, 15, 16, 17, 18,
                                19, 20, 21, 22, 23, 24, 25, 26, 27, 28, 29, 30, 31, 32, 41, 63 };
-static const uint16_t defaults[64] = {
+static uint16_t defaults[64] = {
     0x0311, 1, 3, 100, 2000, 1500, 250, 12000, 800, 3000, 50, 24000, 10000, 500, 3000, 1200,
     100, 0, 3, 1, 1, 4, 1000, 200, 16, 7, 60, 2, 300, 5, 1, 2500, 333, [41] = 1000, [63] = 5021 };
 static int streaming, spos;
@@ -48,6 +50,7 @@ static double next_records;
 
 struct motor { int en; double cmd, torque, speed, current, pos; };
 static struct motor m[2];
+static double torque_at;   /* time of the last torque frame */
 
 static void on_signal(int sig) { quit = 1; }
 
@@ -73,6 +76,7 @@ static unsigned mode_byte(int k) { return mode(k) << 4 | m[k].en; }
 static void step(struct motor *p, int k, double dt)
 {
     int torque_mode = type == SINGLE && mode(k) == 2;
+    if (torque_mode && now() - torque_at > 1) p->torque = 0;
     double want = !p->en ? 0 : torque_mode ? p->torque * 4 : p->cmd;
     double acc = want - p->speed;
 
@@ -144,7 +148,7 @@ static void frame(const uint8_t *b, int n)
             if (mode(0) == 3 || mode(0) == 4) { m[0].cmd = m[0].speed = 0; m[0].pos = be32(b + 4); }
             else m[0].cmd = be32(b + 4);
         }
-        if (b[1] == 0x41) { m[0].en = 1; m[0].torque = be32(b + 4); }
+        if (b[1] == 0x41) { m[0].en = 1; m[0].torque = be32(b + 4); torque_at = now(); }
         return;
     }
     if (type == DOUBLE && b[0] == 0xE0) {
@@ -159,7 +163,7 @@ static void frame(const uint8_t *b, int n)
     if (b[0] == 0xAD) { m[0].en = 1; m[0].cmd = (int16_t)(b[1] << 8 | b[2]); return; }
     if (b[0] == 0xAC && n == 4) { m[0].en = 0; m[0].cmd = 0; return; }
 
-    if (b[0] == 0xEE) {
+    if (b[0] == 0xEE && type != S170G3) {
         /* fault word big-endian in bytes 3-4, temperature in byte 5 */
         r[0] = 0xEE;
         put16(r + 3, fault);
@@ -180,7 +184,7 @@ static void frame(const uint8_t *b, int n)
         if (b[1] == 0x06) r[3] = temp;
         if (b[1] == 0x09) put32(r + 2, fw);
     }
-    else if (b[0] == 0xED) {
+    else if (b[0] == 0xED && type != S170G3) {
         r[0] = 0xED;
         r[1] = b[1];
         rl = 6;
@@ -191,7 +195,7 @@ static void frame(const uint8_t *b, int n)
         if (b[1] == 0x08) put32(r + 2, pos32(&m[0]));
         if (b[1] == 0x09) put32(r + 2, fw);
     }
-    else if (b[0] == 0xAC && b[1] == 0xEE) {
+    else if (type == S170 && b[0] == 0xAC && b[1] == 0xEE) {
         /* fault, speed and current low byte first, then the 16-bit sum of bytes 0-8 */
         r[0] = 0xAC;
         r[1] = 0xEE;
@@ -206,7 +210,7 @@ static void frame(const uint8_t *b, int n)
         r[10] = sum >> 8;
         rl = 11;
     }
-    else if (type != SINGLE && ((b[0] >= 0xE0 && b[0] <= 0xE8) || b[0] == 0xA8)) {
+    else if (type == S170G3 && ((b[0] >= 0xE0 && b[0] <= 0xE8) || b[0] == 0xA8)) {
         /* 3rd gen: code d1-d4; A8 is 10 bytes with the firmware in bytes 6-9 */
         r[0] = b[0];
         rl = 5;
@@ -268,6 +272,7 @@ int main(int argc, char **argv)
         else if (!strcmp(argv[i], "--temp")) temp = strtol(argv[i + 1], NULL, 0);
         else if (!strcmp(argv[i], "--volt")) volt = strtoul(argv[i + 1], NULL, 0);
         else if (!strcmp(argv[i], "--fw")) fw = strtoul(argv[i + 1], NULL, 0);
+        else if (!strcmp(argv[i], "--mode")) defaults[20] = strtoul(argv[i + 1], NULL, 0);
     }
     for (k = 0; k < (type == DOUBLE ? 2 : 1); k++)
         for (i = 0; i < 35; i++) par[0][k * 0x1E + items[i]] = defaults[items[i]];
