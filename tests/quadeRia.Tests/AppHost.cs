@@ -105,7 +105,7 @@ namespace quadeRia.Tests
 
         public void Dispose()
         {
-            try { Ui(() => Form.Close()); } catch (Exception) { }
+            try { Ui(() => { Form.Close(); Application.ExitThread(); }); } catch (Exception) { }
             ui.Join(10000);
         }
     }
@@ -123,8 +123,9 @@ namespace quadeRia.Tests
         {
             Port = port;
             File.Delete(port);
-            device = System.Diagnostics.Process.Start(AppDomain.CurrentDomain.BaseDirectory + "quadeRia-device",
-                "--type " + type + " --port " + port + " " + options);
+            // Its output goes to a pipe of this process, so a device left running holds no pipe of the test run.
+            device = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo(AppDomain.CurrentDomain.BaseDirectory + "quadeRia-device",
+                "--type " + type + " --port " + port + " " + options) { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
             while (!File.Exists(port))
             {
                 Assert.False(device.HasExited, "the device stopped");
