@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -88,6 +89,23 @@ namespace quadeRia.Tests
 
         public void Call(string method, params object[] args) => Ui(() =>
             { Form.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Form, args); });
+
+        /// <summary>Clicks a button of a form without waiting for its handler (a dialog, or waiting for the device).</summary>
+        public static void Press(AppHost app, object form, string button) =>
+            app.Form.BeginInvoke((Action)(() => ((Button)Field(form, button)).PerformClick()));
+
+        /// <summary>
+        /// Waits for the message box with this text and clicks its OK button: under Mono a message box is a
+        /// form of its own, run modally on the UI thread.
+        /// </summary>
+        public static void Answer(AppHost app, string text, int ms = 10000) =>
+            Assert.True(app.WaitFor(() =>
+            {
+                var box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" &&
+                                                                                (string)Field(f, "msgbox_text") == text);
+                box?.Controls.OfType<Button>().First().PerformClick();
+                return box != null;
+            }, ms), "no message box " + text);
 
         public string Text(string control) => Ui(() => ((Control)Field(Form, control)).Text);
 

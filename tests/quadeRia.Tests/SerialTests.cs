@@ -35,13 +35,9 @@ namespace quadeRia.Tests
                 Assert.True(IsOpen(app));
                 app.Click("btnStop");
 
-                // Under Mono the message box is a form of its own, run modally on the UI thread.
                 device.Stop();
-                app.Ui(() => app.Form.BeginInvoke((Action)(() => app.Get<Button>("btnStart").PerformClick())));
-                Form box = null;
-                Assert.True(app.WaitFor(() => (box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm")) != null));
-                Assert.Equal("打开通讯端口错误", AppHost.Field(box, "msgbox_text"));
-                app.Ui(() => box.Close());
+                AppHost.Press(app, app.Form, "btnStart");
+                AppHost.Answer(app, "打开通讯端口错误");
                 Assert.True(app.WaitFor(() => app.Get<Button>("btnStart").Enabled));
                 Assert.False(IsOpen(app));
             }

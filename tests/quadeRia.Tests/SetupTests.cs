@@ -20,24 +20,10 @@ namespace quadeRia.Tests
         {
             var app = device.Connect(devType, 0);
             app.Ui(() => app.Get<RadioButton>("rb170_3").Checked = rb170_3);
-            Press(app, app.Form, "buttonSetupConnect");
+            AppHost.Press(app, app.Form, "buttonSetupConnect");
             Assert.True(app.WaitFor(() => app.Text("textBox63RAM") != ""), "the table did not fill");
             return app;
         }
-
-        /// <summary>Clicks a button of a form without waiting for its handler (a dialog, or waiting for the device).</summary>
-        private static void Press(AppHost app, object form, string button) =>
-            app.Form.BeginInvoke((Action)(() => ((Button)AppHost.Field(form, button)).PerformClick()));
-
-        /// <summary>Waits for the message box with this text and clicks its OK button.</summary>
-        private static void Answer(AppHost app, string text, int ms = 10000) =>
-            Assert.True(app.WaitFor(() =>
-            {
-                var box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" &&
-                                                                                (string)AppHost.Field(f, "msgbox_text") == text);
-                box?.Controls.OfType<Button>().First().PerformClick();
-                return box != null;
-            }, ms), "no message box " + text);
 
         /// <summary>Types the path into the open or save file dialog and clicks its Open or Save button.</summary>
         private static void ChooseFile(AppHost app, string path) =>
@@ -97,8 +83,8 @@ namespace quadeRia.Tests
             using (var app = Connect(device, "Signal"))
             {
                 app.Ui(() => app.Get<TextBox>("textBox6RAM").Text = "2");
-                Press(app, app.Form, "button6Write");
-                Answer(app, "错误的数值");
+                AppHost.Press(app, app.Form, "button6Write");
+                AppHost.Answer(app, "错误的数值");
                 Write(app, app.Form, 3, "120");
                 Write(app, app.Form, 5, "1.750");
                 Assert.False(app.Get<Button>("button3Write").Enabled);
@@ -123,7 +109,7 @@ namespace quadeRia.Tests
                 app.Click("buttonWriteDev");
                 Assert.False(app.Get<Button>("buttonWriteDev").Enabled);
                 Assert.Equal(Color.Red, app.Get<Button>("buttonWriteDev").BackColor);
-                Answer(app, "烧写完成", 8000);
+                AppHost.Answer(app, "烧写完成", 8000);
                 Assert.InRange((DateTime.Now - pressed).TotalSeconds, 5, 8);
                 Assert.True(app.Get<Button>("buttonWriteDev").Enabled);
                 Assert.True(app.WaitFor(() => app.Text("textBox3ROM") == "120"));
@@ -142,17 +128,17 @@ namespace quadeRia.Tests
             {
                 Write(app, app.Form, 3, "120");
                 Assert.True(app.WaitFor(() => Read(app.Form, 1, 3) == 120));
-                Press(app, app.Form, "buttonSaveFile");
+                AppHost.Press(app, app.Form, "buttonSaveFile");
                 ChooseFile(app, path);
-                Answer(app, "操作完成");
+                AppHost.Answer(app, "操作完成");
                 byte[] file = File.ReadAllBytes(path);
                 Assert.Equal(new byte[] { 0xAB, 0x54, 35 }, file.Take(3));
                 Assert.Equal(new byte[] { 3, 0, 120 }, file.Skip(3 + 3 * 3).Take(3));
                 Write(app, app.Form, 3, "130");
                 Assert.True(app.WaitFor(() => Read(app.Form, 1, 3) == 130));
-                Press(app, app.Form, "buttonLoadFile");
+                AppHost.Press(app, app.Form, "buttonLoadFile");
                 ChooseFile(app, path);
-                Answer(app, "烧写完成", 12000);
+                AppHost.Answer(app, "烧写完成", 12000);
                 Assert.True(app.WaitFor(() => app.Text("textBox3RAM") == "120" && app.Text("textBox3ROM") == "120"));
             }
             File.Delete(path);
@@ -182,7 +168,7 @@ namespace quadeRia.Tests
             using (var device = new DeviceHost("double", "/dev/ttyUSB65"))
             using (var app = Connect(device, "Double"))
             {
-                Press(app, app.Form, "button28");
+                AppHost.Press(app, app.Form, "button28");
                 MotorBForm b = null;
                 Assert.True(app.WaitFor(() => (b = Application.OpenForms.OfType<MotorBForm>().FirstOrDefault()) != null));
                 Assert.True(app.WaitFor(() => ((TextBox)AppHost.Field(b, "textBox63RAM")).Text == "5.021"), "motor B's table did not fill");
@@ -191,8 +177,8 @@ namespace quadeRia.Tests
                     Assert.False(app.Ui(() => ((TextBox)AppHost.Field(b, "textBox" + i + "RAM")).Enabled), "row " + i);
                 Write(app, b, 3, "7");
                 Assert.True(app.WaitFor(() => Read(b, 1, 3) == 7));
-                Press(app, b, "button27");
-                Answer(app, "复制完成");
+                AppHost.Press(app, b, "button27");
+                AppHost.Answer(app, "复制完成");
                 Assert.True(app.WaitFor(() => Read(b, 1, 3) == 100));
                 app.Ui(() => b.Close());
             }
