@@ -9,8 +9,7 @@ namespace quadeRia
         /// <summary>
         /// Decodes one received status buffer from the drive; byte 0 selects the frame type. The
         /// 0xE0–0xE8 and 0xA8 frames are read only while tab 6 is selected, and the 0xAC 0xEE frame
-        /// only on tab 5. The 0xEE and 0xED frames are read on any tab. buf must hold at least one
-        /// byte, since buf[0] is read before any length check. Multi-byte fields are big-endian
+        /// only on tab 5. The 0xEE and 0xED frames are read on any tab. Multi-byte fields are big-endian
         /// except in the 0xAC 0xEE frame.
         /// </summary>
         void process_servo_status(Byte[] buf)
@@ -20,11 +19,14 @@ namespace quadeRia
             // size (5, 6, 10, 11 or 13), and each frame test requires at least that many, so
             // Array.Copy stays within buf.
             int buf_length = buf.Length;
-            // The loop leaves only through a return. That happens on a checksum mismatch, or when
-            // the 0xEE and 0xED tests fail, either on byte 0 or because fewer bytes remain than
-            // those frames need.
+            // Each pass decodes the frame that starts after the bytes consumed so far. The loop
+            // leaves through a return: on a checksum mismatch, when fewer bytes remain than the
+            // shortest frame, or when a pass consumes nothing.
             do
             {
+                int offset = buf.Length - buf_length;
+                if (buf_length < 5)
+                    return;
                 // The first frame after buttonFlag was disabled redraws the work mode last stored
                 // in gTempWork2 and gTempWork3 by a sub-id 0 frame, then re-enables the button.
                 if (!this.buttonFlag.Enabled)
@@ -38,28 +40,28 @@ namespace quadeRia
                 DevOffLinetimer.Enabled = true;
                 if (tabControl1.SelectedTabIndex == 6)
                 {
-                    if(buf[0]==0xE0&&buf_length>=5)
+                    if(buf[offset]==0xE0&&buf_length>=5)
                     {
                         buf_length-=5;
                         buf_temp=new byte[5];
-                        Array.Copy(buf, 0, buf_temp, 0, 5);
+                        Array.Copy(buf, offset, buf_temp, 0, 5);
                         show_work_mode_servo_170_3代(buf_temp[1], buf_temp[2]);
                     }
-                    if(buf[0]==0xe1&&buf_length>=5)
+                    if(buf[offset]==0xe1&&buf_length>=5)
                     {
                         buf_length-=5;
                         buf_temp=new byte[5];
-                        Array.Copy(buf, 0, buf_temp, 0, 5);
+                        Array.Copy(buf, offset, buf_temp, 0, 5);
                         UInt16 tempu16;
                         // Unsigned 16-bit value, byte 1 high and byte 2 low.
                         tempu16=(ushort)((buf_temp[1] << 8) + buf_temp[2]);
                         textBox45.Text = String.Format("{0}", tempu16);
                     }
-                    if(buf[0]==0xe2&&buf_length>=5)
+                    if(buf[offset]==0xe2&&buf_length>=5)
                     {
                         buf_length-=5;
                         buf_temp=new byte[5];
-                        Array.Copy(buf, 0, buf_temp, 0, 5);
+                        Array.Copy(buf, offset, buf_temp, 0, 5);
                         UInt16 Id;
                         Id=0;
                         // Signed 16-bit big-endian value. When bit 7 of the high byte is set, the
@@ -78,11 +80,11 @@ namespace quadeRia
                         	textBox42.Text = String.Format("{0}",Id);
                         }
                     }
-                    if(buf[0]==0xe3&&buf_length>=5)
+                    if(buf[offset]==0xe3&&buf_length>=5)
                     {
                         buf_length-=5;
                         buf_temp=new byte[5];
-                        Array.Copy(buf, 0, buf_temp, 0, 5);
+                        Array.Copy(buf, offset, buf_temp, 0, 5);
                         UInt16 Iq;
                         // Same signed 16-bit decoding as the 0xE2 frame.
                         Iq=(UInt16)((UInt16)(buf_temp[1] << 8) + buf_temp[2]);
@@ -97,41 +99,41 @@ namespace quadeRia
                         	textBox40.Text = String.Format("{0}",Iq);
                         }
                     }
-                    if(buf[0]==0xe4&&buf_length>=5)
+                    if(buf[offset]==0xe4&&buf_length>=5)
                     {
                         buf_length-=5;
                         buf_temp=new byte[5];
-                        Array.Copy(buf, 0, buf_temp, 0, 5);
+                        Array.Copy(buf, offset, buf_temp, 0, 5);
                         UInt16 Iv;
                         // Unsigned; this field has no sign handling.
                         Iv=(ushort)((ushort)(buf_temp[1] << 8) + buf_temp[2]);
 						textBox48.Text = String.Format("{0}",Iv);
                     }
-                    if(buf[0]==0xe5&&buf_length>=5)
+                    if(buf[offset]==0xe5&&buf_length>=5)
                     {
                         buf_length-=5;
                         buf_temp=new byte[5];
-                        Array.Copy(buf, 0, buf_temp, 0, 5);
+                        Array.Copy(buf, offset, buf_temp, 0, 5);
                         UInt16 Iw;
                         Iw=(ushort)((ushort)(buf_temp[1] << 8) + buf_temp[2]);
                         textBox43.Text = String.Format("{0}",Iw);
 
                     }
-                    if(buf[0]==0xe6&&buf_length>=5)
+                    if(buf[offset]==0xe6&&buf_length>=5)
                     {
                         buf_length-=5;
                         buf_temp=new byte[5];
-                        Array.Copy(buf, 0, buf_temp, 0, 5);
+                        Array.Copy(buf, offset, buf_temp, 0, 5);
                         Byte OverCurrent;
                         // Single byte, shown as 0–255.
                         OverCurrent=buf_temp[1];
                         textBox44.Text = String.Format("{0}",OverCurrent);
                     }
-                    if(buf[0]==0xe8&&buf_length>=5)
+                    if(buf[offset]==0xe8&&buf_length>=5)
                     {
                         buf_length-=5;
                         buf_temp=new byte[5];
-                        Array.Copy(buf, 0, buf_temp, 0, 5);
+                        Array.Copy(buf, offset, buf_temp, 0, 5);
                         UInt32 FWVer;
                         // Bytes 1–4 big-endian, with the top bit of byte 1 taken as the sign.
                         // Example: 0xFF 0xFF 0xFF 0xFF gives ~ = 0, +1 = 1, shown "-1".
@@ -148,21 +150,21 @@ namespace quadeRia
                         }
                     }
                     // This frame is 10 bytes long, and the version sits in its second 5-byte half.
-                    // So bytes 6–9 of buf land in buf_temp[1..4].
-                    if(buf[0]==0xa8&&buf_length>=10)
+                    // So bytes 6–9 of the frame land in buf_temp[1..4].
+                    if(buf[offset]==0xa8&&buf_length>=10)
                     {
                         buf_length-=10;
                         buf_temp=new byte[5];
-                        Array.Copy(buf, 5, buf_temp, 0, 5);
+                        Array.Copy(buf, offset + 5, buf_temp, 0, 5);
                         UInt32 FWVer;
                         FWVer=((UInt32)buf_temp[1] << 24) +((UInt32)buf_temp[2] << 16) + ((UInt32)buf_temp[3] << 8) + buf_temp[4];
                         labelFWVer.Text = String.Format("{0}",FWVer);
                     }
-                    if(buf[0]==0xe7&&buf_length>=5)
+                    if(buf[offset]==0xe7&&buf_length>=5)
                     {
                         buf_length-=5;
                         buf_temp=new byte[5];
-                        Array.Copy(buf, 0, buf_temp, 0, 5);
+                        Array.Copy(buf, offset, buf_temp, 0, 5);
                         UInt16 ErrCode;
                         ErrCode=(ushort)((ushort)(buf_temp[1] << 8) + buf_temp[2]);
                         // All 16 labels are reset to gray first, so bits cleared since the
@@ -259,7 +261,7 @@ namespace quadeRia
                     // Frame layout (11 bytes): 0xAC 0xEE, then byte 2, then the fault word in
                     // bytes 3–4, speed in 5–6 and current in 7–8, each low byte first. A 16-bit
                     // checksum follows, low byte in 9 and high byte in 10.
-                    if(buf[0]==(byte)(0xAC)&&buf[1]==(byte)(0xEE)&&buf_length >= 11)
+                    if(buf[offset]==(byte)(0xAC)&&buf[offset + 1]==(byte)(0xEE)&&buf_length >= 11)
                     {
                         richTextBox7.Text += String.Format("receive {0}","start ac ee") + Environment.NewLine;
                         richTextBox7.Text += String.Format("{0:x} {1:x} {2:x} {3:x} {4:x} {5:x} {6:x} {7:x} {8:x} {9:x} {10:x}", buf[0],buf[1],buf[2],buf[3],buf[4],buf[5],buf[6],buf[7],buf[8],buf[9],buf[10]) + Environment.NewLine;
@@ -271,7 +273,7 @@ namespace quadeRia
                         UInt16 ErrCode;
                         UInt16 Speed;
                         UInt16 Iq;
-                        Array.Copy(buf, 0, buf_temp, 0, 11);
+                        Array.Copy(buf, offset, buf_temp, 0, 11);
                         // The checksum is the plain sum of bytes 0–8. Nine bytes add up to at most
                         // 9 × 255 = 2295, so the UInt16 never wraps. Example: 0xAC + 0xEE = 0x19A
                         // with bytes 2–8 zero gives 0x9A in byte 9 and 0x01 in byte 10.
@@ -397,11 +399,11 @@ namespace quadeRia
 		                	textBox30.Text = String.Format("-{0}",Iq);
                         
                     }
-                    else if(buf[0]==0xED&&buf_length>=6)
+                    else if(buf[offset]==0xED&&buf_length>=6)
                     {
                         buf_length-=6;
                         buf_temp=new byte[6];
-                        Array.Copy(buf, 0, buf_temp, 0, 6);
+                        Array.Copy(buf, offset, buf_temp, 0, 6);
                         // Byte 1 is a sub-id naming the field carried in bytes 2–5. Sub-ids not
                         // listed here show nothing.
                         if (buf_temp[1] == 1)
@@ -476,11 +478,11 @@ namespace quadeRia
                 }
                 // Frame layout (13 bytes): a big-endian fault word in bytes 3–4, held in posH2,
                 // and a signed 8-bit value in byte 5 shown in textBox25.
-                if(buf[0]==0xEE&&buf_length>=13)
+                if(buf[offset]==0xEE&&buf_length>=13)
                 {
                 	buf_length-=13;
                 	buf_temp=new byte[13];
-                	Array.Copy(buf, 0, buf_temp, 0, 13);
+                	Array.Copy(buf, offset, buf_temp, 0, 13);
                 	// The hex dump goes to richTextBox4 only when is_debug is set. "{0:x}" prints
                 	// no leading zero, so 0x05 appears as "5".
                 	if(is_debug)
@@ -587,13 +589,13 @@ namespace quadeRia
 
                     
                 }
-                else if(buf[0]==0xED&&buf_length>=6)
+                else if(buf[offset]==0xED&&buf_length>=6)
                 {
 	               	// Same sub-id layout as the tab 5 0xED branch, writing to this tab's text
 	               	// boxes. Sub-id 6 is not decoded here.
 	               	buf_length-=6;
                 	buf_temp=new byte[6];
-	               	Array.Copy(buf, 0, buf_temp, 0, 6);
+	               	Array.Copy(buf, offset, buf_temp, 0, 6);
                 	if(is_debug)
                 	{
                 		String txt_buf;
@@ -700,7 +702,7 @@ namespace quadeRia
                         show_work_mode_servo(buf_temp[2], buf_temp[3]);
 					}
                 }
-                else
+                else if (offset == buf.Length - buf_length)
                     return;
 
             } while (true);
