@@ -104,6 +104,7 @@ namespace DevComponents.DotNetBar
     {
         private const int StripHeight = 24;
         private int selectedTabIndex = -1;
+        private TabItem lastShown;
 
         public TabControl()
         {
@@ -148,11 +149,16 @@ namespace DevComponents.DotNetBar
             Invalidate();
         }
 
-        // A tab shown while the selected one is hidden becomes the selected one.
+        // A tab shown while the selected one is hidden becomes the selected one; when the selected
+        // one is hidden, the tab last shown takes its place if it is visible.
         internal void TabVisibilityChanged(TabItem item)
         {
-            if (item.Visible && selectedTabIndex >= 0 && selectedTabIndex < Tabs.Count && !Tabs[selectedTabIndex].Visible)
+            bool selectedHidden = selectedTabIndex >= 0 && selectedTabIndex < Tabs.Count && !Tabs[selectedTabIndex].Visible;
+            if (item.Visible) lastShown = item;
+            if (item.Visible && selectedHidden)
                 SelectedTabIndex = Tabs.IndexOf(item);
+            else if (selectedHidden && item == Tabs[selectedTabIndex] && lastShown != null && lastShown.Visible)
+                SelectedTabIndex = Tabs.IndexOf(lastShown);
             Invalidate();
         }
 

@@ -45,8 +45,10 @@ static const int items[35] = { 0, 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 11, 12, 13, 14,
 static uint16_t defaults[64] = {
     0x0311, 1, 3, 100, 2000, 1500, 250, 12000, 800, 3000, 50, 24000, 10000, 500, 3000, 1200,
     100, 0, 3, 1, 1, 4, 1000, 200, 16, 7, 60, 2, 300, 5, 1, 2500, 333, [41] = 1000, [63] = 5021 };
-static int streaming, spos;
+static int streaming, spos, total;   /* total: records in a whole pass (both motors' on the dual driver) */
+static int since;                    /* records sent since the last setup command, or since the connect less a pass */
 static double next_records;
+#define REST 8.0                      /* seconds the setup stream rests between passes */
 
 struct motor { int en; double cmd, torque, speed, current, pos; };
 static struct motor m[2];
@@ -126,8 +128,10 @@ static void frame(const uint8_t *b, int n)
     if (b[0] == 0xFA) {
         k = n == 4 ? b[1] : b[4];
         /* The program waits about 1.5 s after this frame and drops what came meanwhile
-           (buttonSetupConnect_Click), so the stream starts after 2 s. */
-        if (k == 0) { streaming = 1; spos = 0; next_records = now() + 2; }
+           (buttonSetupConnect_Click), so the stream starts after 2 s; the wait runs longer on a
+           busy machine, so after the connect it sends one pass more before it rests. */
+        if (k == 0) { streaming = 1; spos = 0; since = -total; next_records = now() + 2; }
+        else { since = 0; next_records = now(); }   /* the answer comes with the next pass at once */
         if (k == 0x08) memcpy(par[2], par[1], sizeof par[1]);
         /* copy A to B, from the top down so that the shared cells are read before written */
         if (k == 0xFA && type == DOUBLE)
@@ -136,6 +140,8 @@ static void frame(const uint8_t *b, int n)
     }
     if (b[0] == 0xF0) {
         if (b[1] < NPAR) par[1][b[1]] = b[2] << 8 | b[3];
+        since = 0;
+        next_records = now();
         return;
     }
     if (b[0] == 0x00) { streaming = 0; return; }
@@ -240,19 +246,28 @@ static int frame_len(const uint8_t *b, int n)
 }
 
 /* Setup mode: whole passes of [idx, hi, lo, grp] records, groups 0, 1, 2 of items 0-32, 41, 63,
-   each pass starting with item 0 of group 0; the dual driver then sends motor B's pass at 0x1E + i. */
-static void stream_records(int count)
+   each pass starting with item 0 of group 0; the dual driver then sends motor B's pass at 0x1E + i.
+   About 100 records a second, in writes of whole records. The program shows the table again when
+   the first record of a pass comes, so once a whole pass has gone since the last setup command
+   (two since the connect), the stream rests REST seconds after the first record of the last
+   motor's pass: time for a person to type a value before the next pass shows the table again. */
+static void stream_records(void)
 {
-    uint8_t r[4 * 8];
-    int i, total = (type == DOUBLE ? 2 : 1) * 3 * 35;
+    uint8_t r[4 * 4];
+    int i = 0;
 
-    for (i = 0; i < count; i++, spos = (spos + 1) % total) {
+    next_records = now() + 0.04;
+    while (i < 4) {
         int within = spos % 105, grp = within / 35, idx = spos / 105 * 0x1E + items[within % 35];
+        int rest = ++since >= total && spos == total - 105;
         r[4 * i] = idx;
         put16(r + 4 * i + 1, par[grp][idx]);
         r[4 * i + 3] = grp;
+        i++;
+        spos = (spos + 1) % total;
+        if (rest) { next_records += REST; break; }
     }
-    send_bytes(r, 4 * count);
+    send_bytes(r, 4 * i);
 }
 
 int main(int argc, char **argv)
@@ -274,6 +289,7 @@ int main(int argc, char **argv)
         else if (!strcmp(argv[i], "--fw")) fw = strtoul(argv[i + 1], NULL, 0);
         else if (!strcmp(argv[i], "--mode")) defaults[20] = strtoul(argv[i + 1], NULL, 0);
     }
+    total = (type == DOUBLE ? 2 : 1) * 3 * 35;
     for (k = 0; k < (type == DOUBLE ? 2 : 1); k++)
         for (i = 0; i < 35; i++) par[0][k * 0x1E + items[i]] = defaults[items[i]];
     memcpy(par[1], par[0], sizeof par[0]);
@@ -309,8 +325,7 @@ int main(int argc, char **argv)
         t = now();
         for (k = 0; k < 2; k++) step(&m[k], k, t - last);
         last = t;
-        /* about 100 records a second, a pass a second, in writes of whole records */
-        if (streaming && t >= next_records) { stream_records(4); next_records = t + 0.04; }
+        if (streaming && t >= next_records) stream_records();
     }
     unlink(link);
     close(slave);

@@ -70,7 +70,7 @@ namespace quadeRia.Tests
                         Assert.Matches(Decimals.Contains(i) ? @"^\d+\.\d{3}$" : @"^\d+$", app.Text("textBox" + i + column));
                 Assert.Equal("100", app.Text("textBox3RAM"));
                 Assert.Equal("1.500", app.Text("textBox5ROM"));
-                Assert.True(app.WaitFor(() => app.Get<ProgressBar>("progressBar1").Value > 50), "the progress bar stands still");
+                Assert.True(app.WaitFor(() => app.Get<ProgressBar>("progressBar1").Value > 50, 15000), "the progress bar stands still");
             }
         }
 
@@ -171,7 +171,7 @@ namespace quadeRia.Tests
                 AppHost.Press(app, app.Form, "button28");
                 MotorBForm b = null;
                 Assert.True(app.WaitFor(() => (b = Application.OpenForms.OfType<MotorBForm>().FirstOrDefault()) != null));
-                Assert.True(app.WaitFor(() => ((TextBox)AppHost.Field(b, "textBox63RAM")).Text == "5.021"), "motor B's table did not fill");
+                Assert.True(app.WaitFor(() => ((TextBox)AppHost.Field(b, "textBox63RAM")).Text == "5.021", 20000), "motor B's table did not fill");
                 Assert.Equal("100", app.Ui(() => ((TextBox)AppHost.Field(b, "textBox3ROM")).Text));
                 foreach (int i in new[] { 0, 15, 16, 17, 18, 19, 21, 23, 24, 25, 26, 31, 32 })
                     Assert.False(app.Ui(() => ((TextBox)AppHost.Field(b, "textBox" + i + "RAM")).Enabled), "row " + i);

@@ -76,6 +76,10 @@ namespace quadeRia.Tests
             {
                 Assert.Equal(index, app.Get<ComboBox>("comboBoxType").SelectedIndex);
                 Assert.Equal(tabs, all.Where(t => app.Get<DevComponents.DotNetBar.TabItem>(t).Visible).ToArray());
+                // 双机 to 单机 and 舵机 to 双机 hide the selected tab after showing the new one
+                app.Ui(() => app.Get<ComboBox>("comboBoxType").SelectedIndex = (index + 2) % 3);
+                var tabControl = app.Get<DevComponents.DotNetBar.TabControl>("tabControl1");
+                Assert.True(app.Ui(() => tabControl.Tabs[tabControl.SelectedTabIndex].Visible && tabControl.Tabs[tabControl.SelectedTabIndex].AttachedControl.Visible));
             }
         }
     }
