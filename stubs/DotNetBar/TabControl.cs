@@ -149,15 +149,12 @@ namespace DevComponents.DotNetBar
             Invalidate();
         }
 
-        // A tab shown while the selected one is hidden becomes the selected one; when the selected
-        // one is hidden, the tab last shown takes its place if it is visible.
+        // While the selected tab is hidden, the tab last shown takes its place once it is visible:
+        // a tab shown then, or one shown before the selected one is hidden.
         internal void TabVisibilityChanged(TabItem item)
         {
-            bool selectedHidden = selectedTabIndex >= 0 && selectedTabIndex < Tabs.Count && !Tabs[selectedTabIndex].Visible;
             if (item.Visible) lastShown = item;
-            if (item.Visible && selectedHidden)
-                SelectedTabIndex = Tabs.IndexOf(item);
-            else if (selectedHidden && item == Tabs[selectedTabIndex] && lastShown != null && lastShown.Visible)
+            if (selectedTabIndex >= 0 && selectedTabIndex < Tabs.Count && !Tabs[selectedTabIndex].Visible && lastShown != null && lastShown.Visible)
                 SelectedTabIndex = Tabs.IndexOf(lastShown);
             Invalidate();
         }
