@@ -308,8 +308,7 @@ namespace quadeRia
 
         /// <summary>
         /// Holds element name to inner text for the current language. It is filled once per
-        /// instance by XmlLoad and only read afterwards. A second XmlLoad call on the same instance
-        /// would hit existing keys and stop at the first one.
+        /// instance by XmlLoad and only read afterwards.
         /// </summary>
         protected Dictionary<string, string> DicLanguage = new Dictionary<string, string>();
 
@@ -324,9 +323,8 @@ namespace quadeRia
             // GlobalData.SystemLanguage. The order of these three calls matters: binding reads
             // only what XmlLoad has put into DicLanguage.
             GlobalData.GetParam();
-            // If the file is missing or malformed, XmlLoad returns with an empty or partial
-            // dictionary and does not report it. The failure then surfaces in BindLanguageText as
-            // a KeyNotFoundException on the first absent key.
+            // If the file is missing or malformed, XmlLoad throws that error. A file lacking a key
+            // surfaces in BindLanguageText as a KeyNotFoundException on the first absent key.
             XmlLoad(GlobalData.SystemLanguage);
             BindLanguageText();  // 将语言解析结果，绑定在相应变量保存
         }
@@ -334,8 +332,7 @@ namespace quadeRia
         // 将相应语言的解析结果保存到字典变量中
         protected void XmlLoad(string language)
         {
-            // Every failure in loading or parsing lands in the empty catch below. The dictionary
-            // keeps whatever was added before the failure, and the constructor carries on.
+            // A failure in loading or parsing is passed on to the caller by the catch below.
             try
             {
                 XmlDocument doc = new XmlDocument();
@@ -354,19 +351,17 @@ namespace quadeRia
                 // their parent's InnerText, which joins the text of all its descendants.
                 XmlNodeList childList = rootElement.ChildNodes;
                 // Comments and whitespace nodes, if the loader keeps them, are also children and
-                // get added under names such as "#comment". Two such nodes share a name and would
-                // trigger the duplicate-key exception on Add.
+                // get added under names such as "#comment".
                 foreach (XmlNode tmpNode in childList)
                 {
-                    // Dictionary.Add throws on a repeated element name, so each direct child of
-                    // the root must have a unique tag name. A repeat ends the loop at that point:
-                    // the catch below swallows the exception, and only the entries read before the
-                    // repeat remain.
-                    DicLanguage.Add(tmpNode.Name, tmpNode.InnerText);
+                    // A repeated name, such as a second comment, replaces the earlier entry, so
+                    // the rest of the file is still read.
+                    DicLanguage[tmpNode.Name] = tmpNode.InnerText;
                 }
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 

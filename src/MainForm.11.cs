@@ -352,15 +352,20 @@ namespace quadeRia
 
         /// <summary>
         /// Blocks in a busy loop on the UI thread, pumping messages, until a frame passes both
-        /// checks. It returns only 1, and the matched bytes are left in byteQueue.
+        /// checks, and returns 1 with the matched bytes left in byteQueue. It returns 0 when setup
+        /// mode has ended (disconnect) or no frame has passed within 10 s, the time that the
+        /// parameter query waits for its reply.
         /// </summary>
         private int probe_queue_get_right_data()
         {
             int i;
             byte[] data;
+            DateTime until = DateTime.Now.AddSeconds(10);
             for (; ; )
             {
                 Application.DoEvents();
+                if (!setup_mode || DateTime.Now > until)
+                    return 0;
                 if (comRecvQueue.Count < 1)
                     continue;
                 data = (byte[])comRecvQueue.Dequeue();
@@ -630,14 +635,17 @@ namespace quadeRia
                     // Values whose type is not 1 are fixed point with three decimals. "12.345"
                     // gives 12*1000+345 = 12345, sent as data1 0x30 and data2 0x39. Exactly one
                     // dot is required, so "12" is rejected.
-                    usTemp = (ushort)(ushort.Parse(strs[0]) * 1000);
+                    usTemp = checked((ushort)(ushort.Parse(strs[0]) * 1000));
                     string xiaoshu = strs[1];
                     ushort j = 0;
                     // Only the first three fraction digits count, and missing digits count as
-                    // zero. "1.5" gives 1500 and "1.2345" gives 1234.
+                    // zero. "1.5" gives 1500 and "1.2345" gives 1234. A character other than a
+                    // digit is refused.
                     for (int i = 0; i < xiaoshu.Length; i++)
                     {
                         char ch = xiaoshu[i];
+                        if (ch < '0' || ch > '9')
+                            throw new FormatException();
                         if (i == 0)
                             j += (ushort)((ch - 48) * 100);
                         if (i == 1)
@@ -645,9 +653,9 @@ namespace quadeRia
                         if (i == 2)
                             j += (ushort)((ch - 48));
                     }
-                    // This sum and the scaling above are unchecked ushort casts, so totals above
-                    // 65535 wrap. "66.0" gives 66000 - 65536 = 464.
-                    usTemp += j;
+                    // This sum and the scaling above are checked, so a total above 65535 ("66.0")
+                    // is refused rather than wrapped.
+                    usTemp = checked((ushort)(usTemp + j));
                 }
                 catch (Exception ex)
                 {

@@ -573,6 +573,7 @@ private void buttonLoadFile_Click(object sender, EventArgs e)
     // These are the same two marker bytes that buttonSaveFile_Click writes.
     if ((int) numArray[0] != (int) (byte) 171 || (int) numArray[1] != 84)
     {
+      binaryReader.Close();
       MessageBox.Show("错误的文件格式");
       return;
     }
@@ -580,6 +581,7 @@ private void buttonLoadFile_Click(object sender, EventArgs e)
     // A header with a count of 0 is rejected, so a file with no records is never sent.
     if (num < 1)
     {
+      binaryReader.Close();
       MessageBox.Show("错误的参数个数");
       return;
     }
@@ -587,6 +589,7 @@ private void buttonLoadFile_Click(object sender, EventArgs e)
   catch (System.Exception ex2)
   {
     ex = ex2;
+    binaryReader.Close();
     MessageBox.Show(ex.Message.ToString());
     return;
   }
@@ -604,6 +607,7 @@ private void buttonLoadFile_Click(object sender, EventArgs e)
   catch (System.Exception ex3)
   {
     ex = ex3;
+    binaryReader.Close();
     MessageBox.Show(ex.Message.ToString());
     return;
   }
@@ -768,6 +772,7 @@ private void trackBar2_ValueChanged(object sender, System.EventArgs e)
     if (this.trackBar2.Value - 10000 >= 0)
     {
       num = (uint) (this.trackBar2.Value - 10000);
+      this.current2Dir = 1;
       this.textBoxSpeedValue2.Text = String.Format("{0}", (object) num);
     }
     else
@@ -870,6 +875,7 @@ private void trackBar2_ValueChanged(object sender, System.EventArgs e)
     buffer[9] = (byte) 0;
     buffer[10] = (byte) 0;
     buffer[11] = (byte) 0;
+    GlobalData.comSendQueue.Enqueue((object) buffer);
     this.motor2ControlEnabel = true;
     this.button2Control1.BackColor = Color.FromName("Lime");
     this.button2DisableControl1.BackColor = Color.FromName("Control");
@@ -941,6 +947,7 @@ private void trackBar2_ValueChanged(object sender, System.EventArgs e)
     buffer[9] = (byte) 0;
     buffer[10] = (byte) 0;
     buffer[11] = (byte) 0;
+    GlobalData.comSendQueue.Enqueue((object) buffer);
     this.motor3ControlEnabel = true;
     this.button2Control2.BackColor = Color.FromName("Lime");
     this.button2DisableControl1.BackColor = Color.FromName("Control");

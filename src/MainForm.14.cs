@@ -1020,6 +1020,7 @@ namespace quadeRia
                 motorBForm.ShowDialog();
                 GlobalData.showMotorBUI=false;
             }
+            motorBForm.Dispose();
         } 
     }
 }

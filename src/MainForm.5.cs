@@ -64,9 +64,11 @@ namespace quadeRia
             setup_info = new setupInfo();
             setup_info.init_setup_info(64);
 
-            comRecvQueue = new Queue();
+            // serialPort1_DataReceived fills the receive queues from another thread, so they are
+            // synchronized.
+            comRecvQueue = Queue.Synchronized(new Queue());
             GlobalData.comSendQueue = new Queue();
-            GlobalData.comRecvQueue2 = new Queue();
+            GlobalData.comRecvQueue2 = Queue.Synchronized(new Queue());
             
             byteQueue = new Queue();
 

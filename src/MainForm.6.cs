@@ -624,31 +624,37 @@ namespace quadeRia
 				Thread.Sleep( 1 );
 			}
 			
-			// The path follows the process current directory at the time of each call, not the
-			// folder of the executable.
-			string logPath = System.IO.Directory.GetCurrentDirectory() + "\\datalog.txt";
-			// The first call in the process deletes the previous log, so datalog.txt holds only
-			// the current run; later calls append.
-			if( bfirst == true )
+			// The lock is released in the finally below, also when the file cannot be written.
+			try
 			{
-				bfirst = false;
-				if( File.Exists( logPath ) )
-					File.Delete( logPath );
-			}
+				// The path follows the process current directory at the time of each call, not the
+				// folder of the executable.
+				string logPath = System.IO.Directory.GetCurrentDirectory() + "\\datalog.txt";
+				// The first call in the process deletes the previous log, so datalog.txt holds only
+				// the current run; later calls append.
+				if( bfirst == true )
+				{
+					bfirst = false;
+					if( File.Exists( logPath ) )
+						File.Delete( logPath );
+				}
 
-			using( StreamWriter chLog = new StreamWriter( logPath, true ) )
+				using( StreamWriter chLog = new StreamWriter( logPath, true ) )
+				{
+					// Fields are not zero-padded, and the milliseconds follow a space, so 9:07:02.045
+					// is written as "9:7:2 45".
+					string tmpstr = System.String.Format("{0}-{1}-{2} {3}:{4}:{5} {6}", System.DateTime.Now.Year, System.DateTime.Now.Month, System.DateTime.Now.Day,
+						System.DateTime.Now.Hour, System.DateTime.Now.Minute, System.DateTime.Now.Second, System.DateTime.Now.Millisecond);
+
+					chLog.WriteLine( tmpstr + " : " + strmsg );
+					chLog.Flush();
+					chLog.Close();
+				}
+			}
+			finally
 			{
-				// Fields are not zero-padded, and the milliseconds follow a space, so 9:07:02.045
-				// is written as "9:7:2 45".
-				string tmpstr = System.String.Format("{0}-{1}-{2} {3}:{4}:{5} {6}", System.DateTime.Now.Year, System.DateTime.Now.Month, System.DateTime.Now.Day,
-					System.DateTime.Now.Hour, System.DateTime.Now.Minute, System.DateTime.Now.Second, System.DateTime.Now.Millisecond);
-
-				chLog.WriteLine( tmpstr + " : " + strmsg );
-				chLog.Flush();
-				chLog.Close();
+				Interlocked.Exchange( ref logFileLock, 0 );
 			}
-
-			Interlocked.Exchange( ref logFileLock, 0 );
 		}
 		//********************************************************************
 		private void show_setup_ui()

@@ -4034,9 +4034,9 @@ namespace quadeRia
                 if (setup_info.group1_used[i] > 0 &&
                     setup_info.group1_valid[i] > 0)
                 {
-                    // Rows with no write button are skipped, whether they are read-only or not on
-                    // this form. Their Param, RAM and ROM boxes are therefore not filled here.
-                    if (buttonWrite[i] == null)
+                    // Rows not on this form have no text boxes and are skipped. Read-only rows,
+                    // which have no write button, are drawn like the others.
+                    if (textBoxParam[i] == null)
                     {
                         continue;
                     }
@@ -4112,6 +4112,8 @@ namespace quadeRia
         public int probe_queue_get_right_data()
         {
             int count = 0;
+            // No matching frame within 10 s returns 0, which the caller reports.
+            DateTime until = DateTime.Now.AddSeconds(10);
 
             while (true)
             {
@@ -4119,6 +4121,8 @@ namespace quadeRia
                 while (true)
                 {
                     System.Windows.Forms.Application.DoEvents();
+                    if (DateTime.Now > until)
+                        return (0);
                     if (GlobalData.comRecvQueue2.Count < 1)
                         continue;
 
@@ -4163,7 +4167,7 @@ namespace quadeRia
                         }
                         else
                         {
-                            // The only exit returns 1. The matching frame is left at the head of
+                            // A match returns 1. The matching frame is left at the head of
                             // byteQueue for the caller.
                             return (1);
 
@@ -4216,13 +4220,14 @@ namespace quadeRia
             while (byteQueue.Count >= 4)
             {
 
-                System.Windows.Forms.Application.DoEvents();
-
                 byte ua, ub, uc, ud;
                 ua = (byte)byteQueue.Dequeue();
                 ub = (byte)byteQueue.Dequeue();
                 uc = (byte)byteQueue.Dequeue();
                 ud = (byte)byteQueue.Dequeue();
+
+                // A tick run by DoEvents may drain byteQueue, so it comes after the record is taken.
+                System.Windows.Forms.Application.DoEvents();
 
                 // A record whose first byte is below iBaseIndex is not a parameter record. Its
                 // four bytes are dropped whole, so the reader stays aligned on 4-byte boundaries
@@ -4514,20 +4519,20 @@ namespace quadeRia
 
                     // Float parameters are stored as thousandths in a 16-bit value. The integer
                     // part is scaled by 1000, so "12.345" gives 12000 here and 12345 after the
-                    // fraction is added. The cast keeps only 16 bits, so an integer part above 65
-                    // wraps.
-                    data = (UInt16)(UInt16.Parse(pStr[0]) * 1000);
+                    // fraction is added. A value past 65.535 overflows and is refused.
+                    data = checked((UInt16)(UInt16.Parse(pStr[0]) * 1000));
 
                     sStr = pStr[1];
 
                     iTemp = 0;
                     // Only the first three fraction digits count, as hundreds, tens and units of
                     // the thousandths. For example, ".5" adds 500, ".05" adds 50 and ".1239" adds
-                    // 123. Characters other than digits are not checked here and feed raw
-                    // character codes into the sum.
+                    // 123. A character other than a digit is refused.
                     for (int i = 0; i < sStr.Length; i++)
                     {
                         YU = sStr[i];
+                        if (YU < '0' || YU > '9')
+                            throw new FormatException();
                         if (i == 0)
                             iTemp += (UInt16)((YU - 48) * 100);
                         if (i == 1)
@@ -4537,7 +4542,7 @@ namespace quadeRia
                     }
                     // Integer part plus fraction. For example, "1.5" becomes 1000 + 500 = 1500,
                     // which is sent as 0x05, 0xDC.
-                    data += iTemp;
+                    data = checked((UInt16)(data + iTemp));
 
                 }
                 catch (Exception)
@@ -4588,9 +4593,10 @@ namespace quadeRia
             // an answer.
             setup_status = setup_Status.write_ram;
 
-            // The frame is handed to the shared send queue and this method returns at once.
-            // Delivery happens wherever comSendQueue is drained.
-            GlobalData.comSendQueue.Enqueue(g_send_buffer);
+            // A copy of the frame is handed to the shared send queue and this method returns at
+            // once, so the next frame built in g_send_buffer cannot change it. Delivery happens
+            // wherever comSendQueue is drained.
+            GlobalData.comSendQueue.Enqueue(g_send_buffer.Clone());
         }
 
         /// <summary>
@@ -4612,7 +4618,7 @@ namespace quadeRia
 
             setup_status = setup_Status.copy_param;
 
-            GlobalData.comSendQueue.Enqueue(g_send_buffer);
+            GlobalData.comSendQueue.Enqueue(g_send_buffer.Clone());
 
             // This message appears as soon as the frame is queued. Nothing here waits for a reply
             // from the controller.

@@ -131,7 +131,7 @@ namespace quadeRia
             }
             if (group == 3)
             {
-                if (group1_used[data0] == 0)
+                if (group3_used[data0] == 0)
                 {
                     return;
                 }

@@ -158,6 +158,8 @@ static void frame(const uint8_t *b, int n)
         return;
     }
     if (type == DOUBLE && b[0] == 0xE0) {
+        /* E0 02: the second motor's enable button; the speeds stay as the last E0 01 set them */
+        if (b[1] == 0x02) { m[1].en = 1; return; }
         for (k = 0; k < 2; k++) {
             m[k].en = b[1] == 0x01;
             m[k].cmd = m[k].en ? be32(b + 4 + 4 * k) : 0;

@@ -41,8 +41,13 @@ namespace quadeRia.Tests
             using (var device = new DeviceHost("double", "/dev/ttyUSB52"))
             using (var app = device.Connect("Double", 2))
             {
-                app.Click("button2Control1");
-                app.Click("button2Control2");
+                var sendQueue = (System.Collections.Queue)typeof(MainForm).Assembly.GetType("quadeRia.GlobalData").GetField("comSendQueue").GetValue(null);
+                foreach (var (button, motor) in new[] { ("button2Control1", 1), ("button2Control2", 2) })
+                    Assert.True(app.Ui(() =>
+                    {
+                        ((Button)AppHost.Field(app.Form, button)).PerformClick();
+                        return sendQueue.Cast<byte[]>().Any(f => f.SequenceEqual(new byte[] { 0xE0, (byte)motor }.Concat(new byte[10])));
+                    }), button);
                 foreach (var step in new[] { ("btn2DWBigAdd1", 10500), ("btn2DWAdd1", 10550), ("btn2DWDec1", 10500), ("btn2DWBigDec1", 10000), ("btn2DWBigAdd1", 10500) })
                 {
                     app.Click(step.Item1);

@@ -4,6 +4,8 @@ using System.Drawing;
 using System.IO;
 using System.IO.Ports;
 using System.Linq;
+using System.Reflection;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using Xunit;
 
@@ -85,6 +87,9 @@ namespace quadeRia.Tests
                 app.Ui(() => app.Get<TextBox>("textBox6RAM").Text = "2");
                 AppHost.Press(app, app.Form, "button6Write");
                 AppHost.Answer(app, "错误的数值");
+                app.Ui(() => app.Get<TextBox>("textBox5RAM").Text = "66.000");
+                AppHost.Press(app, app.Form, "button5Write");
+                AppHost.Answer(app, "错误的浮点数数据,请重新输入");
                 Write(app, app.Form, 3, "120");
                 Write(app, app.Form, 5, "1.750");
                 Assert.False(app.Get<Button>("button3Write").Enabled);
@@ -92,6 +97,46 @@ namespace quadeRia.Tests
                 Assert.Equal(250, app.Ui(() => Read(app.Form, 1, 6)));
                 app.Ui(() => app.Get<TextBox>("textBox3RAM").Text = "121");
                 Assert.True(app.Get<Button>("button3Write").Enabled);
+            }
+        }
+
+        [Fact]
+        public void Connect_to_a_drive_that_sends_nothing_reports_it() => AppHost.InApp<SetupTests>(nameof(ConnectSilent));
+
+        private static void ConnectSilent()
+        {
+            using (var device = new DeviceHost("single", "/dev/ttyUSB67"))
+            using (var app = device.Connect("Signal", 0))
+            {
+                device.Stop();
+                AppHost.Press(app, app.Form, "buttonSetupConnect");
+                AppHost.Answer(app, "错误的串口配置数据", 20000);
+            }
+        }
+
+        [Fact]
+        public void Log_that_cannot_be_written_leaves_the_next_write_free() => AppHost.InApp<SetupTests>(nameof(LogInTheWay));
+
+        private static void LogInTheWay()
+        {
+            string log = Directory.GetCurrentDirectory() + "/datalog.txt";
+            File.Delete(log);
+            Directory.CreateDirectory(log);
+            try
+            {
+                using (var app = AppHost.StartMain())
+                {
+                    var writeLog = typeof(MainForm).GetMethod("write_log", BindingFlags.Instance | BindingFlags.NonPublic);
+                    for (int n = 0; n < 2; n++)
+                    {
+                        var call = Task.Run(() => Assert.Throws<TargetInvocationException>(() => writeLog.Invoke(app.Form, new object[] { "x" })));
+                        Assert.True(call.Wait(5000), "write_log is still waiting for the lock");
+                    }
+                }
+            }
+            finally
+            {
+                Directory.Delete(log);
             }
         }
 
@@ -174,9 +219,16 @@ namespace quadeRia.Tests
                 Assert.True(app.WaitFor(() => ((TextBox)AppHost.Field(b, "textBox63RAM")).Text == "5.021", 20000), "motor B's table did not fill");
                 Assert.Equal("100", app.Ui(() => ((TextBox)AppHost.Field(b, "textBox3ROM")).Text));
                 foreach (int i in new[] { 0, 15, 16, 17, 18, 19, 21, 23, 24, 25, 26, 31, 32 })
+                {
                     Assert.False(app.Ui(() => ((TextBox)AppHost.Field(b, "textBox" + i + "RAM")).Enabled), "row " + i);
-                Write(app, b, 3, "7");
-                Assert.True(app.WaitFor(() => Read(b, 1, 3) == 7));
+                    Assert.Matches(Decimals.Contains(i) ? @"^\d+\.\d{3}$" : @"^\d+$", app.Ui(() => ((TextBox)AppHost.Field(b, "textBox" + i + "ROM")).Text));
+                }
+                // two writes before the send queue is drained
+                app.Ui(() => { Write(app, b, 3, "7"); Write(app, b, 4, "8"); });
+                Assert.True(app.WaitFor(() => Read(b, 1, 3) == 7 && Read(b, 1, 4) == 8));
+                app.Ui(() => ((TextBox)AppHost.Field(b, "textBox5RAM")).Text = "1.5a");
+                AppHost.Press(app, b, "button5Write");
+                AppHost.Answer(app, "错误的浮点数数据,请重新输入");
                 AppHost.Press(app, b, "button27");
                 AppHost.Answer(app, "复制完成");
                 Assert.True(app.WaitFor(() => Read(b, 1, 3) == 100));

@@ -25,6 +25,7 @@ namespace quadeRia.Tests
             using (var app = AppHost.StartMain())
             {
                 Assert.Equal(Caption("Chinese", "public_Area_Start"), app.Text("labelStart"));
+                Assert.Equal(Caption("Chinese", "setup_Area_label63Name"), app.Text("label63Name"));
                 Assert.Equal(0, app.Get<ComboBox>("comboBoxLanguage").SelectedIndex);
                 string first = app.Text("labelDateTime");
                 Assert.True(app.WaitFor(() => app.Text("labelDateTime") != first && app.Text("labelDateTime") != "", 3000));
