@@ -1,948 +1,408 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using System.IO.Ports;
+using System.Threading;
+
 namespace quadeRia
 {
-    using DevComponents.DotNetBar;
-    using quadeRia.Properties;
-    using System;
-    using System.Drawing;
-    using System.Security.Cryptography;
-    using System.Windows.Forms;
-
     public partial class MainForm : Form
     {
-        /// <summary>
-        /// Layout stays suspended until matching ResumeLayout and EndInit calls run.
-        /// </summary>
-        private void InitializeComponentPart2()
+        private bool isFirst = true;
+        private System.ComponentModel.IContainer components = null;
+        private bool is_init = true;//初始化编辑框
+        private bool is_debug = false;//调试显示通讯数据
+        private bool g_is_first = false;
+        private byte gTempWork2 = 0;
+        private byte gTempWork3 = 0;
+        private byte[] g_单机转矩数组 = new byte[8];
+        private bool g_185舵机_速度模式 = false;
+        private bool g_185舵机_位置模式 = false;
+        private bool g_170舵机_速度模式 = false;
+        private bool g_170舵机_位置模式 = false;
+        private bool g_170舵机_3代_速度模式 = false;
+        private bool g_170舵机_3代_位置模式_相对 = false;
+        private bool g_170舵机_3代_位置模式_绝对 = false;
+        private byte[] g_temp_buffer = new byte[128];
+        private int g_temp_buf_pos = 0;
+        private int g_currentPos = 1;
+        private string logfile = "c:\\ralmeDex_48150.txt";
+        private int small_step = 5;
+        private int big_step = 100;
+        private int small_step2 = 50;
+        private int big_step2 = 500;
+        private bool motorControlEnabel = false;
+        private bool motor2ControlEnabel = false;
+        private bool motor3ControlEnabel = false;
+        private bool motor4ControlEnabel = false;
+        private bool motor5ControlEnabel = false;
+        private bool motor6ControlEnabel = false;
+        private int iGetCmdIndex = 0;
+        private int currentDir = 1;
+        private int current2Dir = 1;
+        private int current3Dir = 1;
+        private bool isTimeOut = false;
+        private bool bfirst = true;
+        private int logFileLock = 0;
+        #region 函数定义
+        public MainForm()//构造
         {
-            this.tableLayoutPanel5.SuspendLayout();
-            this.trackBar1.BeginInit();
-            this.groupBox4.SuspendLayout();
-            this.tableLayoutPanel3.SuspendLayout();
-            this.groupBox3.SuspendLayout();
-            this.tabControlPanel4.SuspendLayout();
-            this.tabControlPanel5.SuspendLayout();
-            this.groupBox11.SuspendLayout();
-            this.tableLayoutPanel10.SuspendLayout();
-            this.groupBox12.SuspendLayout();
-            this.tableLayoutPanel11.SuspendLayout();
-            this.groupBox13.SuspendLayout();
-            this.tableLayoutPanel12.SuspendLayout();
-            this.trackBar1_2.BeginInit();
-            this.groupBox14.SuspendLayout();
-            this.tableLayoutPanel13.SuspendLayout();
-            this.groupBox15.SuspendLayout();
-            base.SuspendLayout();
-            this.panel1.BackColor = Color.White;
-            this.panel1.Controls.Add(this.labelSWVer);
-            this.panel1.Controls.Add(this.labelFWVer);
-            this.panel1.Controls.Add(this.labelFireware);
-            this.panel1.Controls.Add(this.comboBoxType);
-            this.panel1.Controls.Add(this.tableLayoutPanel2);
-            this.panel1.Controls.Add(this.tableLayoutPanel1);
-            this.panel1.Controls.Add(this.comboBoxLanguage);
-            this.panel1.Controls.Add(this.labelLanguage);
-            this.panel1.Controls.Add(this.labelDateTime);
-            this.panel1.Controls.Add(this.labelTips);
-            this.panel1.Controls.Add(this.labelName);
-            this.panel1.Controls.Add(this.buttonFlag);
-            this.panel1.Dock = DockStyle.Top;
-            this.panel1.Location = new Point(0, 0);
-            this.panel1.Name = "panel1";
-            this.panel1.Size = new Size(0x4ee, 0x5e);
-            this.panel1.TabIndex = 0;
-            this.labelSWVer.AutoSize = true;
-            this.labelSWVer.Location = new Point(0x2b4, 0x31);
-            this.labelSWVer.Name = "labelSWVer";
-            this.labelSWVer.Size = new Size(0x29, 12);
-            this.labelSWVer.TabIndex = 13;
-            this.labelSWVer.Text = "ver2.0";
-            this.labelSWVer.Visible = false;
-            this.labelFWVer.AutoSize = true;
-            this.labelFWVer.Location = new Point(0x267, 50);
-            this.labelFWVer.Name = "labelFWVer";
-            this.labelFWVer.Size = new Size(0x29, 12);
-            this.labelFWVer.TabIndex = 12;
-            this.labelFWVer.Text = "label4";
-            this.labelFireware.AutoSize = true;
-            this.labelFireware.Location = new Point(550, 0x31);
-            this.labelFireware.Name = "labelFireware";
-            this.labelFireware.Size = new Size(0x41, 12);
-            this.labelFireware.TabIndex = 11;
-            this.labelFireware.Text = "固件版本：";
-            this.comboBoxType.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.comboBoxType.FormattingEnabled = true;
-            ComboBox.ObjectCollection items = this.comboBoxType.Items;
-            object[] objArray1 = new object[] { "单机", "双机" };
-            items.AddRange(objArray1);
-            this.comboBoxType.Location = new Point(0x29d, 0x47);
-            this.comboBoxType.Name = "comboBoxType";
-            this.comboBoxType.Size = new Size(0x79, 20);
-            this.comboBoxType.TabIndex = 10;
-            this.comboBoxType.SelectedIndexChanged += new EventHandler(this.comboBoxType_SelectedIndexChanged);
-            this.tableLayoutPanel2.ColumnCount = 4;
-            this.tableLayoutPanel2.ColumnStyles.Add(new ColumnStyle());
-            this.tableLayoutPanel2.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100f));
-            this.tableLayoutPanel2.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 75f));
-            this.tableLayoutPanel2.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 103f));
-            this.tableLayoutPanel2.Controls.Add(this.labelCurrentVer, 2, 0);
-            this.tableLayoutPanel2.Controls.Add(this.labVer, 3, 0);
-            this.tableLayoutPanel2.Controls.Add(this.cmbPort, 1, 0);
-            this.tableLayoutPanel2.Controls.Add(this.labelChooseCOM, 0, 0);
-            this.tableLayoutPanel2.Location = new Point(0x36c, 3);
-            this.tableLayoutPanel2.Name = "tableLayoutPanel2";
-            this.tableLayoutPanel2.RowCount = 1;
-            this.tableLayoutPanel2.RowStyles.Add(new RowStyle(SizeType.Percent, 100f));
-            this.tableLayoutPanel2.Size = new Size(0x139, 0x1d);
-            this.tableLayoutPanel2.TabIndex = 9;
-            this.labelCurrentVer.Anchor = AnchorStyles.Left;
-            this.labelCurrentVer.AutoSize = true;
-            this.labelCurrentVer.ImeMode = ImeMode.NoControl;
-            this.labelCurrentVer.Location = new Point(0x8a, 8);
-            this.labelCurrentVer.Name = "labelCurrentVer";
-            this.labelCurrentVer.Size = new Size(0x41, 12);
-            this.labelCurrentVer.TabIndex = 0;
-            this.labelCurrentVer.Text = "当前版本：";
-            this.labelCurrentVer.Visible = false;
-            this.labVer.Anchor = AnchorStyles.Left;
-            this.labVer.AutoSize = true;
-            this.labVer.Font = new System.Drawing.Font("宋体", 9f, FontStyle.Bold);
-            this.labVer.ForeColor = Color.Maroon;
-            this.labVer.ImeMode = ImeMode.NoControl;
-            this.labVer.Location = new Point(0xd5, 8);
-            this.labVer.Name = "labVer";
-            this.labVer.Size = new Size(0x2f, 12);
-            this.labVer.TabIndex = 0;
-            this.labVer.Text = "      ";
-            this.labVer.Visible = false;
-            this.cmbPort.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.cmbPort.FormattingEnabled = true;
-            this.cmbPort.Location = new Point(0x4a, 3);
-            this.cmbPort.Name = "cmbPort";
-            this.cmbPort.Size = new Size(0x3a, 20);
-            this.cmbPort.TabIndex = 1;
-            this.labelChooseCOM.Anchor = AnchorStyles.Left;
-            this.labelChooseCOM.AutoSize = true;
-            this.labelChooseCOM.ImeMode = ImeMode.NoControl;
-            this.labelChooseCOM.Location = new Point(3, 8);
-            this.labelChooseCOM.Name = "labelChooseCOM";
-            this.labelChooseCOM.Size = new Size(0x41, 12);
-            this.labelChooseCOM.TabIndex = 0;
-            this.labelChooseCOM.Text = "选择串口：";
-            this.tableLayoutPanel1.BackgroundImageLayout = ImageLayout.None;
-            this.tableLayoutPanel1.ColumnCount = 4;
-            this.tableLayoutPanel1.ColumnStyles.Add(new ColumnStyle());
-            this.tableLayoutPanel1.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 33.33333f));
-            this.tableLayoutPanel1.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 33.33333f));
-            this.tableLayoutPanel1.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 33.33333f));
-            this.tableLayoutPanel1.Controls.Add(this.btnRestart, 3, 0);
-            this.tableLayoutPanel1.Controls.Add(this.btnStop, 2, 0);
-            this.tableLayoutPanel1.Controls.Add(this.btnStart, 1, 0);
-            this.tableLayoutPanel1.Controls.Add(this.labelStart, 1, 1);
-            this.tableLayoutPanel1.Controls.Add(this.labelStop, 2, 1);
-            this.tableLayoutPanel1.Controls.Add(this.labelRestart, 3, 1);
-            this.tableLayoutPanel1.Controls.Add(this.labelStartStopOp, 0, 0);
-            this.tableLayoutPanel1.Location = new Point(0x36c, 0x21);
-            this.tableLayoutPanel1.Name = "tableLayoutPanel1";
-            this.tableLayoutPanel1.RowCount = 2;
-            this.tableLayoutPanel1.RowStyles.Add(new RowStyle(SizeType.Percent, 100f));
-            this.tableLayoutPanel1.RowStyles.Add(new RowStyle(SizeType.Absolute, 20f));
-            this.tableLayoutPanel1.Size = new Size(0x139, 0x37);
-            this.tableLayoutPanel1.TabIndex = 8;
-            this.btnRestart.Anchor = AnchorStyles.Left;
-            this.btnRestart.BackColor = SystemColors.Control;
-            this.btnRestart.Font = new Font("黑体", 10.5f, FontStyle.Bold);
-            this.btnRestart.ForeColor = Color.Teal;
-            this.btnRestart.ImeMode = ImeMode.NoControl;
-            this.btnRestart.Location = new Point(0xea, 5);
-            this.btnRestart.Name = "btnRestart";
-            this.btnRestart.Size = new Size(0x45, 0x18);
-            this.btnRestart.TabIndex = 3;
-            this.btnRestart.Text = "○";
-            this.btnRestart.UseVisualStyleBackColor = false;
-            this.btnRestart.Visible = false;
-            this.btnRestart.Click += new EventHandler(this.btnRestart_Click);
-            this.btnStop.Anchor = AnchorStyles.Left;
-            this.btnStop.BackColor = SystemColors.Control;
-            this.btnStop.Enabled = false;
-            this.btnStop.Font = new Font("黑体", 10.5f, FontStyle.Bold);
-            this.btnStop.ForeColor = Color.Red;
-            this.btnStop.ImeMode = ImeMode.NoControl;
-            this.btnStop.Location = new Point(0x9a, 5);
-            this.btnStop.Name = "btnStop";
-            this.btnStop.Size = new Size(0x45, 0x18);
-            this.btnStop.TabIndex = 2;
-            this.btnStop.Text = "||";
-            this.btnStop.UseVisualStyleBackColor = false;
-            this.btnStop.Click += new EventHandler(this.btnStop_Click);
-            this.btnStart.Anchor = AnchorStyles.Left;
-            this.btnStart.BackColor = SystemColors.Control;
-            this.btnStart.Font = new Font("黑体", 10.5f, FontStyle.Bold);
-            this.btnStart.ForeColor = Color.Green;
-            this.btnStart.ImeMode = ImeMode.NoControl;
-            this.btnStart.Location = new Point(0x4a, 5);
-            this.btnStart.Name = "btnStart";
-            this.btnStart.Size = new Size(0x45, 0x18);
-            this.btnStart.TabIndex = 1;
-            this.btnStart.Text = ">";
-            this.btnStart.UseVisualStyleBackColor = false;
-            this.btnStart.Click += new EventHandler(this.btnStart_Click);
-            this.labelStart.Anchor = AnchorStyles.None;
-            this.labelStart.AutoSize = true;
-            this.labelStart.ImeMode = ImeMode.NoControl;
-            this.labelStart.Location = new Point(0x60, 0x27);
-            this.labelStart.Name = "labelStart";
-            this.labelStart.Size = new Size(0x1d, 12);
-            this.labelStart.TabIndex = 4;
-            this.labelStart.Text = "启动";
-            this.labelStop.Anchor = AnchorStyles.None;
-            this.labelStop.AutoSize = true;
-            this.labelStop.ImeMode = ImeMode.NoControl;
-            this.labelStop.Location = new Point(0xb0, 0x27);
-            this.labelStop.Name = "labelStop";
-            this.labelStop.Size = new Size(0x1d, 12);
-            this.labelStop.TabIndex = 4;
-            this.labelStop.Text = "停止";
-            this.labelRestart.Anchor = AnchorStyles.None;
-            this.labelRestart.AutoSize = true;
-            this.labelRestart.ImeMode = ImeMode.NoControl;
-            this.labelRestart.Location = new Point(0x101, 0x27);
-            this.labelRestart.Name = "labelRestart";
-            this.labelRestart.Size = new Size(0x1d, 12);
-            this.labelRestart.TabIndex = 4;
-            this.labelRestart.Text = "重启";
-            this.labelRestart.Visible = false;
-            this.labelStartStopOp.Anchor = AnchorStyles.Left;
-            this.labelStartStopOp.AutoSize = true;
-            this.labelStartStopOp.ImeMode = ImeMode.NoControl;
-            this.labelStartStopOp.Location = new Point(3, 11);
-            this.labelStartStopOp.Name = "labelStartStopOp";
-            this.labelStartStopOp.Size = new Size(0x41, 12);
-            this.labelStartStopOp.TabIndex = 0;
-            this.labelStartStopOp.Text = "启停操作：";
-            this.comboBoxLanguage.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.comboBoxLanguage.FormattingEnabled = true;
-            ComboBox.ObjectCollection objArray2 = this.comboBoxLanguage.Items;
-            object[] objArray3 = new object[] { "简体中文", "English" };
-            objArray2.AddRange(objArray3);
-            this.comboBoxLanguage.Location = new Point(0x195, 70);
-            this.comboBoxLanguage.Name = "comboBoxLanguage";
-            this.comboBoxLanguage.Size = new Size(0x79, 20);
-            this.comboBoxLanguage.TabIndex = 5;
-            this.comboBoxLanguage.SelectedIndexChanged += new EventHandler(this.comboBoxLanguage_SelectedIndexChanged);
-            this.labelLanguage.AutoSize = true;
-            this.labelLanguage.Location = new Point(0x14d, 0x49);
-            this.labelLanguage.Name = "labelLanguage";
-            this.labelLanguage.Size = new Size(0x41, 12);
-            this.labelLanguage.TabIndex = 4;
-            this.labelLanguage.Text = "语言版本：";
-            this.labelDateTime.AutoSize = true;
-            this.labelDateTime.Location = new Point(0xc1, 0x49);
-            this.labelDateTime.Name = "labelDateTime";
-            this.labelDateTime.Size = new Size(0x29, 12);
-            this.labelDateTime.TabIndex = 3;
-            this.labelDateTime.Text = "label3";
-            this.labelTips.AutoSize = true;
-            this.labelTips.Location = new Point(550, 0x49);
-            this.labelTips.Name = "labelTips";
-            this.labelTips.Size = new Size(0x41, 12);
-            this.labelTips.TabIndex = 2;
-            this.labelTips.Text = "软件版本：";
-            this.labelName.AutoSize = true;
-            this.labelName.Font = new System.Drawing.Font("宋体", 21f, FontStyle.Bold);
-            this.labelName.ImeMode = ImeMode.NoControl;
-            this.labelName.Location = new Point(0xad, 11);
-            this.labelName.Name = "labelName";
-            this.labelName.Size = new Size(0x156, 0x1c);
-            this.labelName.TabIndex = 1;
-            this.labelName.Text = "Intelligent controller";
-            this.buttonFlag.BackColor = Color.White;
-            this.buttonFlag.BackgroundImageLayout = ImageLayout.Stretch;
-            this.buttonFlag.Enabled = false;
-            this.buttonFlag.FlatStyle = FlatStyle.Flat;
-            this.buttonFlag.ForeColor = SystemColors.Window;
-            this.buttonFlag.Image = Resources.valtabex;
-            this.buttonFlag.Location = new Point(0x15, 11);
-            this.buttonFlag.Name = "buttonFlag";
-            this.buttonFlag.Size = new Size(0x7d, 0x4f);
-            this.buttonFlag.TabIndex = 0;
-            this.buttonFlag.UseVisualStyleBackColor = false;
-            this.timer1.Enabled = true;
-            this.timer1.Interval = 0x3e8;
-            this.timer1.Tick += new EventHandler(this.timer1_Tick);
-            this.statusStrip1.Location = new Point(0, 0x2a6);
-            this.statusStrip1.Name = "statusStrip1";
-            this.statusStrip1.Size = new Size(0x4ee, 0x16);
-            this.statusStrip1.TabIndex = 2;
-            this.statusStrip1.Text = "statusStrip1";
-            this.panel2.BackColor = Color.White;
-            this.panel2.Controls.Add(this.linkLabelSite);
-            this.panel2.Controls.Add(this.label52);
-            this.panel2.Dock = DockStyle.Bottom;
-            this.panel2.Location = new Point(0, 0x267);
-            this.panel2.Name = "panel2";
-            this.panel2.Size = new Size(0x4ee, 0x3f);
-            this.panel2.TabIndex = 3;
-            this.linkLabelSite.AutoSize = true;
-            this.linkLabelSite.ImeMode = ImeMode.NoControl;
-            this.linkLabelSite.Location = new Point(0x25e, 0x1b);
-            this.linkLabelSite.Name = "linkLabelSite";
-            this.linkLabelSite.Size = new Size(0x7d, 12);
-            this.linkLabelSite.TabIndex = 0x49;
-            this.linkLabelSite.TabStop = true;
-            this.linkLabelSite.Text = "http://www.vendor.example/";
-            this.label52.AutoSize = true;
-            this.label52.Font = new System.Drawing.Font("宋体", 10f);
-            this.label52.ImeMode = ImeMode.NoControl;
-            this.label52.Location = new Point(0x77, 0x19);
-            this.label52.Name = "label52";
-            this.label52.Size = new Size(0x142, 14);
-            this.label52.TabIndex = 0x48;
-            this.label52.Text = "CopyRight ©2019 Vendor Inc. All Rights Reserved";
-            this.panel3.Controls.Add(this.tabControl1);
-            this.panel3.Dock = DockStyle.Fill;
-            this.panel3.Location = new Point(0, 0x5e);
-            this.panel3.Name = "panel3";
-            this.panel3.Size = new Size(0x4ee, 0x209);
-            this.panel3.TabIndex = 4;
-            this.tabControl1.CanReorderTabs = true;
-            this.tabControl1.ColorScheme.TabBackground = Color.FromArgb(0xe0, 0xe0, 0xe0);
-            this.tabControl1.ColorScheme.TabItemBorder = Color.White;
-            this.tabControl1.ColorScheme.TabItemBorderDark = Color.FromArgb(0xe0, 0xe0, 0xe0);
-            this.tabControl1.ColorScheme.TabPanelBackground = Color.White;
-            this.tabControl1.ColorScheme.TabPanelBackground2 = Color.WhiteSmoke;
-            this.tabControl1.Controls.Add(this.tabControlPanel1);
-            this.tabControl1.Controls.Add(this.tabControlPanel3);
-            this.tabControl1.Controls.Add(this.tabControlPanel8);
-            this.tabControl1.Controls.Add(this.tabControlPanel7);
-            this.tabControl1.Controls.Add(this.tabControlPanel6);
-            this.tabControl1.Controls.Add(this.tabControlPanel2);
-            this.tabControl1.Controls.Add(this.tabControlPanel4);
-            this.tabControl1.Dock = DockStyle.Fill;
-            this.tabControl1.Location = new Point(0, 0);
-            this.tabControl1.Name = "tabControl1";
-            this.tabControl1.SelectedTabFont = new System.Drawing.Font("宋体", 9f, FontStyle.Bold);
-            this.tabControl1.SelectedTabIndex = 1;
-            this.tabControl1.Size = new Size(0x4ee, 0x209);
-            this.tabControl1.TabIndex = 0;
-            this.tabControl1.TabLayoutType = eTabLayoutType.FixedWithNavigationBox;
-            this.tabControl1.Tabs.Add(this.tabItem1);
-            this.tabControl1.Tabs.Add(this.tabItem2);
-            this.tabControl1.Tabs.Add(this.tabItem3);
-            this.tabControl1.Tabs.Add(this.tabItem4);
-            this.tabControl1.Tabs.Add(this.tabItem5);
-            this.tabControl1.Tabs.Add(this.tabItem6);
-            this.tabControl1.Tabs.Add(this.tabItem7);
-            this.tabControl1.Text = "tabControl1";
-            this.tabControlPanel3.Controls.Add(this.groupBox39);
-            this.tabControlPanel3.Controls.Add(this.groupBox38);
-            this.tabControlPanel3.Controls.Add(this.groupBox31);
-            this.tabControlPanel3.Controls.Add(this.groupBox30);
-            this.tabControlPanel3.Controls.Add(this.button2);
-            this.tabControlPanel3.Controls.Add(this.button1);
-            this.tabControlPanel3.Controls.Add(this.labelDoubleMode);
-            this.tabControlPanel3.Controls.Add(this.richTextBox5);
-            this.tabControlPanel3.Controls.Add(this.comboBoxControlMode);
-            this.tabControlPanel3.Controls.Add(this.label1);
-            this.tabControlPanel3.Controls.Add(this.textBox18);
-            this.tabControlPanel3.Controls.Add(this.textBox19);
-            this.tabControlPanel3.Controls.Add(this.label2);
-            this.tabControlPanel3.Controls.Add(this.textBox20);
-            this.tabControlPanel3.Controls.Add(this.label3);
-            this.tabControlPanel3.Controls.Add(this.textBox22);
-            this.tabControlPanel3.Controls.Add(this.textBox23);
-            this.tabControlPanel3.Controls.Add(this.label16);
-            this.tabControlPanel3.Controls.Add(this.label26);
-            this.tabControlPanel3.Controls.Add(this.button2DisableControl2);
-            this.tabControlPanel3.Controls.Add(this.btn2DWDec2);
-            this.tabControlPanel3.Controls.Add(this.btn2DWBigDec2);
-            this.tabControlPanel3.Controls.Add(this.btn2DWAdd2);
-            this.tabControlPanel3.Controls.Add(this.btn2DWBigAdd2);
-            this.tabControlPanel3.Controls.Add(this.trackBar3);
-            this.tabControlPanel3.Controls.Add(this.button2Control2);
-            this.tabControlPanel3.Controls.Add(this.textBoxSpeedValue3);
-            this.tabControlPanel3.Controls.Add(this.button2DisableControl1);
-            this.tabControlPanel3.Controls.Add(this.label5);
-            this.tabControlPanel3.Controls.Add(this.textBox1);
-            this.tabControlPanel3.Controls.Add(this.textBox9);
-            this.tabControlPanel3.Controls.Add(this.label6);
-            this.tabControlPanel3.Controls.Add(this.textBox10);
-            this.tabControlPanel3.Controls.Add(this.label7);
-            this.tabControlPanel3.Controls.Add(this.groupBox6);
-            this.tabControlPanel3.Controls.Add(this.groupBox7);
-            this.tabControlPanel3.Controls.Add(this.textBox11);
-            this.tabControlPanel3.Controls.Add(this.textBox13);
-            this.tabControlPanel3.Controls.Add(this.label43);
-            this.tabControlPanel3.Controls.Add(this.label45);
-            this.tabControlPanel3.Controls.Add(this.btn2DWDec1);
-            this.tabControlPanel3.Controls.Add(this.btn2DWBigDec1);
-            this.tabControlPanel3.Controls.Add(this.btn2DWAdd1);
-            this.tabControlPanel3.Controls.Add(this.btn2DWBigAdd1);
-            this.tabControlPanel3.Controls.Add(this.trackBar2);
-            this.tabControlPanel3.Controls.Add(this.button2Control1);
-            this.tabControlPanel3.Controls.Add(this.textBoxSpeedValue2);
-            this.tabControlPanel3.Controls.Add(this.groupBox8);
-            this.tabControlPanel3.Controls.Add(this.groupBox9);
-            this.tabControlPanel3.DisabledBackColor = Color.Empty;
-            this.tabControlPanel3.Dock = DockStyle.Fill;
-            this.tabControlPanel3.Location = new Point(0, 0x1a);
-            this.tabControlPanel3.Name = "tabControlPanel3";
-            this.tabControlPanel3.Padding = new System.Windows.Forms.Padding(1);
-            this.tabControlPanel3.Size = new Size(0x4ee, 0x1ef);
-            this.tabControlPanel3.Style.BackColor1.Color = Color.White;
-            this.tabControlPanel3.Style.BackColor2.Color = Color.WhiteSmoke;
-            this.tabControlPanel3.Style.Border = eBorderType.SingleLine;
-            this.tabControlPanel3.Style.BorderColor.Color = Color.FromArgb(0x3b, 0x61, 0x9c);
-            this.tabControlPanel3.Style.BorderSide = eBorderSide.Left | eBorderSide.Right | eBorderSide.Bottom;
-            this.tabControlPanel3.Style.GradientAngle = 90;
-            this.tabControlPanel3.TabIndex = 9;
-            this.tabControlPanel3.TabItem = this.tabItem3;
-            this.tabControlPanel3.Visible = false;
-            this.groupBox39.BackColor = SystemColors.Window;
-            this.groupBox39.Controls.Add(this.tableLayoutPanel29);
-            this.groupBox39.Location = new Point(0x217, 0x74);
-            this.groupBox39.Name = "groupBox39";
-            this.groupBox39.Size = new Size(0x2d7, 110);
-            this.groupBox39.TabIndex = 0xb9;
-            this.groupBox39.TabStop = false;
-            this.groupBox39.Text = "反馈方式";
-            this.tableLayoutPanel29.ColumnCount = 10;
-            this.tableLayoutPanel29.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 59.18367f));
-            this.tableLayoutPanel29.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 40.81633f));
-            this.tableLayoutPanel29.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 64f));
-            this.tableLayoutPanel29.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 54f));
-            this.tableLayoutPanel29.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 77f));
-            this.tableLayoutPanel29.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 77f));
-            this.tableLayoutPanel29.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 75f));
-            this.tableLayoutPanel29.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 125f));
-            this.tableLayoutPanel29.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 58f));
-            this.tableLayoutPanel29.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 94f));
-            this.tableLayoutPanel29.Controls.Add(this.label2反馈方式1_2, 0, 0);
-            this.tableLayoutPanel29.Controls.Add(this.label2反馈方式2_2, 1, 0);
-            this.tableLayoutPanel29.Controls.Add(this.label2反馈方式3_2, 2, 0);
-            this.tableLayoutPanel29.Controls.Add(this.label2反馈方式5_2, 4, 0);
-            this.tableLayoutPanel29.Controls.Add(this.label2反馈方式6_2, 5, 0);
-            this.tableLayoutPanel29.Controls.Add(this.label2反馈方式4_2, 3, 0);
-            this.tableLayoutPanel29.Controls.Add(this.label2反馈方式7_2, 6, 0);
-            this.tableLayoutPanel29.Controls.Add(this.label2反馈方式8_2, 7, 0);
-            this.tableLayoutPanel29.Controls.Add(this.label2反馈方式9_2, 8, 0);
-            this.tableLayoutPanel29.Controls.Add(this.label2反馈方式10_2, 9, 0);
-            this.tableLayoutPanel29.Controls.Add(this.label252, 7, 1);
-            this.tableLayoutPanel29.Controls.Add(this.label253, 8, 1);
-            this.tableLayoutPanel29.Controls.Add(this.label254, 9, 1);
-            this.tableLayoutPanel29.Controls.Add(this.label255, 1, 1);
-            this.tableLayoutPanel29.Controls.Add(this.label256, 0, 1);
-            this.tableLayoutPanel29.Controls.Add(this.label264, 3, 1);
-            this.tableLayoutPanel29.Controls.Add(this.label265, 2, 1);
-            this.tableLayoutPanel29.Controls.Add(this.label266, 5, 1);
-            this.tableLayoutPanel29.Controls.Add(this.label267, 5, 1);
-            this.tableLayoutPanel29.Controls.Add(this.label268, 4, 1);
-            this.tableLayoutPanel29.Dock = DockStyle.Fill;
-            this.tableLayoutPanel29.Location = new Point(3, 0x11);
-            this.tableLayoutPanel29.Name = "tableLayoutPanel29";
-            this.tableLayoutPanel29.RowCount = 2;
-            this.tableLayoutPanel29.RowStyles.Add(new RowStyle(SizeType.Percent, 50f));
-            this.tableLayoutPanel29.RowStyles.Add(new RowStyle(SizeType.Percent, 50f));
-            this.tableLayoutPanel29.Size = new Size(0x2cd, 90);
-            this.tableLayoutPanel29.TabIndex = 0;
-            this.label2反馈方式1_2.AutoSize = true;
-            this.label2反馈方式1_2.Font = new System.Drawing.Font("宋体", 12f);
-            this.label2反馈方式1_2.ForeColor = Color.DarkGray;
-            this.label2反馈方式1_2.ImeMode = ImeMode.NoControl;
-            this.label2反馈方式1_2.Location = new Point(10, 8);
-            this.label2反馈方式1_2.Margin = new System.Windows.Forms.Padding(10, 8, 3, 0);
-            this.label2反馈方式1_2.Name = "label2反馈方式1_2";
-            this.label2反馈方式1_2.Size = new Size(0x18, 0x10);
-            this.label2反馈方式1_2.TabIndex = 0x1a;
-            this.label2反馈方式1_2.Text = "●";
-            this.label2反馈方式2_2.AutoSize = true;
-            this.label2反馈方式2_2.Font = new System.Drawing.Font("宋体", 12f);
-            this.label2反馈方式2_2.ForeColor = Color.DarkGray;
-            this.label2反馈方式2_2.ImeMode = ImeMode.NoControl;
-            this.label2反馈方式2_2.Location = new Point(0x43, 8);
-            this.label2反馈方式2_2.Margin = new System.Windows.Forms.Padding(10, 8, 3, 0);
-            this.label2反馈方式2_2.Name = "label2反馈方式2_2";
-            this.label2反馈方式2_2.Size = new Size(0x18, 0x10);
-            this.label2反馈方式2_2.TabIndex = 0x1d;
-            this.label2反馈方式2_2.Text = "●";
-            this.label2反馈方式3_2.AutoSize = true;
-            this.label2反馈方式3_2.Font = new System.Drawing.Font("宋体", 12f);
-            this.label2反馈方式3_2.ForeColor = Color.DarkGray;
-            this.label2反馈方式3_2.ImeMode = ImeMode.NoControl;
-            this.label2反馈方式3_2.Location = new Point(0x6a, 8);
-            this.label2反馈方式3_2.Margin = new System.Windows.Forms.Padding(10, 8, 3, 0);
-            this.label2反馈方式3_2.Name = "label2反馈方式3_2";
-            this.label2反馈方式3_2.Size = new Size(0x18, 0x10);
-            this.label2反馈方式3_2.TabIndex = 0x1b;
-            this.label2反馈方式3_2.Text = "●";
-            this.label2反馈方式5_2.AutoSize = true;
-            this.label2反馈方式5_2.Font = new System.Drawing.Font("宋体", 12f);
-            this.label2反馈方式5_2.ForeColor = Color.DarkGray;
-            this.label2反馈方式5_2.ImeMode = ImeMode.NoControl;
-            this.label2反馈方式5_2.Location = new Point(0xe0, 8);
-            this.label2反馈方式5_2.Margin = new System.Windows.Forms.Padding(10, 8, 3, 0);
-            this.label2反馈方式5_2.Name = "label2反馈方式5_2";
-            this.label2反馈方式5_2.Size = new Size(0x18, 0x10);
-            this.label2反馈方式5_2.TabIndex = 0x23;
-            this.label2反馈方式5_2.Text = "●";
-            this.label2反馈方式6_2.AutoSize = true;
-            this.label2反馈方式6_2.Font = new System.Drawing.Font("宋体", 12f);
-            this.label2反馈方式6_2.ForeColor = Color.DarkGray;
-            this.label2反馈方式6_2.ImeMode = ImeMode.NoControl;
-            this.label2反馈方式6_2.Location = new Point(0x12d, 8);
-            this.label2反馈方式6_2.Margin = new System.Windows.Forms.Padding(10, 8, 3, 0);
-            this.label2反馈方式6_2.Name = "label2反馈方式6_2";
-            this.label2反馈方式6_2.Size = new Size(0x18, 0x10);
-            this.label2反馈方式6_2.TabIndex = 0x24;
-            this.label2反馈方式6_2.Text = "●";
-            this.label2反馈方式4_2.AutoSize = true;
-            this.label2反馈方式4_2.Font = new System.Drawing.Font("宋体", 12f);
-            this.label2反馈方式4_2.ForeColor = Color.DarkGray;
-            this.label2反馈方式4_2.ImeMode = ImeMode.NoControl;
-            this.label2反馈方式4_2.Location = new Point(170, 8);
-            this.label2反馈方式4_2.Margin = new System.Windows.Forms.Padding(10, 8, 3, 0);
-            this.label2反馈方式4_2.Name = "label2反馈方式4_2";
-            this.label2反馈方式4_2.Size = new Size(0x18, 0x10);
-            this.label2反馈方式4_2.TabIndex = 0x1c;
-            this.label2反馈方式4_2.Text = "●";
-            this.label2反馈方式7_2.AutoSize = true;
-            this.label2反馈方式7_2.Font = new System.Drawing.Font("宋体", 12f);
-            this.label2反馈方式7_2.ForeColor = Color.DarkGray;
-            this.label2反馈方式7_2.ImeMode = ImeMode.NoControl;
-            this.label2反馈方式7_2.Location = new Point(0x17a, 8);
-            this.label2反馈方式7_2.Margin = new System.Windows.Forms.Padding(10, 8, 3, 0);
-            this.label2反馈方式7_2.Name = "label2反馈方式7_2";
-            this.label2反馈方式7_2.Size = new Size(0x18, 0x10);
-            this.label2反馈方式7_2.TabIndex = 0x27;
-            this.label2反馈方式7_2.Text = "●";
-            this.label2反馈方式8_2.AutoSize = true;
-            this.label2反馈方式8_2.Font = new System.Drawing.Font("宋体", 12f);
-            this.label2反馈方式8_2.ForeColor = Color.DarkGray;
-            this.label2反馈方式8_2.ImeMode = ImeMode.NoControl;
-            this.label2反馈方式8_2.Location = new Point(0x1c5, 8);
-            this.label2反馈方式8_2.Margin = new System.Windows.Forms.Padding(10, 8, 3, 0);
-            this.label2反馈方式8_2.Name = "label2反馈方式8_2";
-            this.label2反馈方式8_2.Size = new Size(0x18, 0x10);
-            this.label2反馈方式8_2.TabIndex = 40;
-            this.label2反馈方式8_2.Text = "●";
-            this.label2反馈方式9_2.AutoSize = true;
-            this.label2反馈方式9_2.Font = new System.Drawing.Font("宋体", 12f);
-            this.label2反馈方式9_2.ForeColor = Color.DarkGray;
-            this.label2反馈方式9_2.ImeMode = ImeMode.NoControl;
-            this.label2反馈方式9_2.Location = new Point(0x242, 8);
-            this.label2反馈方式9_2.Margin = new System.Windows.Forms.Padding(10, 8, 3, 0);
-            this.label2反馈方式9_2.Name = "label2反馈方式9_2";
-            this.label2反馈方式9_2.Size = new Size(0x18, 0x10);
-            this.label2反馈方式9_2.TabIndex = 0x29;
-            this.label2反馈方式9_2.Text = "●";
-            this.label2反馈方式10_2.AutoSize = true;
-            this.label2反馈方式10_2.Font = new System.Drawing.Font("宋体", 12f);
-            this.label2反馈方式10_2.ForeColor = Color.DarkGray;
-            this.label2反馈方式10_2.ImeMode = ImeMode.NoControl;
-            this.label2反馈方式10_2.Location = new Point(0x27c, 8);
-            this.label2反馈方式10_2.Margin = new System.Windows.Forms.Padding(10, 8, 3, 0);
-            this.label2反馈方式10_2.Name = "label2反馈方式10_2";
-            this.label2反馈方式10_2.Size = new Size(0x18, 0x10);
-            this.label2反馈方式10_2.TabIndex = 0x2a;
-            this.label2反馈方式10_2.Text = "●";
-            this.label252.AutoSize = true;
-            this.label252.ImeMode = ImeMode.NoControl;
-            this.label252.Location = new Point(0x1be, 50);
-            this.label252.Margin = new System.Windows.Forms.Padding(3, 5, 3, 0);
-            this.label252.Name = "label252";
-            this.label252.Size = new Size(0x5f, 12);
-            this.label252.TabIndex = 0x2b;
-            this.label252.Text = "霍尔+编码器闭环";
-            this.label253.AutoSize = true;
-            this.label253.ImeMode = ImeMode.NoControl;
-            this.label253.Location = new Point(0x23b, 50);
-            this.label253.Margin = new System.Windows.Forms.Padding(3, 5, 3, 0);
-            this.label253.Name = "label253";
-            this.label253.Size = new Size(0x1d, 12);
-            this.label253.TabIndex = 0x2c;
-            this.label253.Text = "测试";
-            this.label254.AutoSize = true;
-            this.label254.ImeMode = ImeMode.NoControl;
-            this.label254.Location = new Point(0x275, 50);
-            this.label254.Margin = new System.Windows.Forms.Padding(3, 5, 3, 0);
-            this.label254.Name = "label254";
-            this.label254.Size = new Size(0x29, 12);
-            this.label254.TabIndex = 0x2d;
-            this.label254.Text = "绝对值";
-            this.label255.AutoSize = true;
-            this.label255.ImeMode = ImeMode.NoControl;
-            this.label255.Location = new Point(60, 50);
-            this.label255.Margin = new System.Windows.Forms.Padding(3, 5, 3, 0);
-            this.label255.Name = "label255";
-            this.label255.Size = new Size(0x1d, 12);
-            this.label255.TabIndex = 0x21;
-            this.label255.Text = "霍尔";
-            this.label256.AutoSize = true;
-            this.label256.ImeMode = ImeMode.NoControl;
-            this.label256.Location = new Point(3, 50);
-            this.label256.Margin = new System.Windows.Forms.Padding(3, 5, 3, 0);
-            this.label256.Name = "label256";
-            this.label256.Size = new Size(0x29, 12);
-            this.label256.TabIndex = 0x22;
-            this.label256.Text = "编码器";
-            this.label264.AutoSize = true;
-            this.label264.ImeMode = ImeMode.NoControl;
-            this.label264.Location = new Point(0xa3, 50);
-            this.label264.Margin = new System.Windows.Forms.Padding(3, 5, 3, 0);
-            this.label264.Name = "label264";
-            this.label264.Size = new Size(0x1d, 12);
-            this.label264.TabIndex = 0x1f;
-            this.label264.Text = "旋变";
-            this.label265.AutoSize = true;
-            this.label265.ImeMode = ImeMode.NoControl;
-            this.label265.Location = new Point(0x63, 50);
-            this.label265.Margin = new System.Windows.Forms.Padding(3, 5, 3, 0);
-            this.label265.Name = "label265";
-            this.label265.Size = new Size(0x29, 12);
-            this.label265.TabIndex = 0x25;
-            this.label265.Text = "AS5147";
-            this.label266.AutoSize = true;
-            this.label266.ImeMode = ImeMode.NoControl;
-            this.label266.Location = new Point(0x173, 50);
-            this.label266.Margin = new System.Windows.Forms.Padding(3, 5, 3, 0);
-            this.label266.Name = "label266";
-            this.label266.Size = new Size(0x35, 12);
-            this.label266.TabIndex = 0x2e;
-            this.label266.Text = "霍尔闭环";
-            this.label267.AutoSize = true;
-            this.label267.ImeMode = ImeMode.NoControl;
-            this.label267.Location = new Point(0x126, 50);
-            this.label267.Margin = new System.Windows.Forms.Padding(3, 5, 3, 0);
-            this.label267.Name = "label267";
-            this.label267.Size = new Size(0x47, 12);
-            this.label267.TabIndex = 0x20;
-            this.label267.Text = "霍尔+编码器";
-            this.label268.AutoSize = true;
-            this.label268.ImeMode = ImeMode.NoControl;
-            this.label268.Location = new Point(0xd9, 50);
-            this.label268.Margin = new System.Windows.Forms.Padding(3, 5, 3, 0);
-            this.label268.Name = "label268";
-            this.label268.Size = new Size(0x41, 12);
-            this.label268.TabIndex = 0x26;
-            this.label268.Text = "舵机编码器";
-            this.groupBox38.BackColor = SystemColors.Window;
-            this.groupBox38.Controls.Add(this.tableLayoutPanel28);
-            this.groupBox38.Location = new Point(0xfb, 0x75);
-            this.groupBox38.Name = "groupBox38";
-            this.groupBox38.Size = new Size(0x119, 110);
-            this.groupBox38.TabIndex = 0xb8;
-            this.groupBox38.TabStop = false;
-            this.groupBox38.Text = "工作模式";
-            this.tableLayoutPanel28.ColumnCount = 4;
-            this.tableLayoutPanel28.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 50.35971f));
-            this.tableLayoutPanel28.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 49.64029f));
-            this.tableLayoutPanel28.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 66f));
-            this.tableLayoutPanel28.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 82f));
-            this.tableLayoutPanel28.Controls.Add(this.label181, 0, 1);
-            this.tableLayoutPanel28.Controls.Add(this.label182, 0, 1);
-            this.tableLayoutPanel28.Controls.Add(this.label184, 0, 1);
-            this.tableLayoutPanel28.Controls.Add(this.label190, 0, 1);
-            this.tableLayoutPanel28.Controls.Add(this.label2工作模式1_2, 0, 0);
-            this.tableLayoutPanel28.Controls.Add(this.label2工作模式2_2, 1, 0);
-            this.tableLayoutPanel28.Controls.Add(this.label2工作模式3_2, 2, 0);
-            this.tableLayoutPanel28.Controls.Add(this.label2工作模式4_2, 3, 0);
-            this.tableLayoutPanel28.Dock = DockStyle.Fill;
-            this.tableLayoutPanel28.Location = new Point(3, 0x11);
-            this.tableLayoutPanel28.Name = "tableLayoutPanel28";
-            this.tableLayoutPanel28.RowCount = 2;
-            this.tableLayoutPanel28.RowStyles.Add(new RowStyle(SizeType.Percent, 50f));
-            this.tableLayoutPanel28.RowStyles.Add(new RowStyle(SizeType.Percent, 50f));
-            this.tableLayoutPanel28.Size = new Size(0x113, 90);
-            this.tableLayoutPanel28.TabIndex = 0;
-            this.label181.AutoSize = true;
-            this.label181.ImeMode = ImeMode.NoControl;
-            this.label181.Location = new Point(3, 50);
-            this.label181.Margin = new System.Windows.Forms.Padding(3, 5, 3, 0);
-            this.label181.Name = "label181";
-            this.label181.Size = new Size(0x35, 12);
-            this.label181.TabIndex = 0x22;
-            this.label181.Text = "速度模式";
-            this.label182.AutoSize = true;
-            this.label182.ImeMode = ImeMode.NoControl;
-            this.label182.Location = new Point(0x42, 50);
-            this.label182.Margin = new System.Windows.Forms.Padding(3, 5, 3, 0);
-            this.label182.Name = "label182";
-            this.label182.Size = new Size(0x35, 12);
-            this.label182.TabIndex = 0x21;
-            this.label182.Text = "转矩模式";
-            this.label184.AutoSize = true;
-            this.label184.ImeMode = ImeMode.NoControl;
-            this.label184.Location = new Point(0x81, 50);
-            this.label184.Margin = new System.Windows.Forms.Padding(3, 5, 3, 0);
-            this.label184.Name = "label184";
-            this.label184.Size = new Size(0x35, 12);
-            this.label184.TabIndex = 0x20;
-            this.label184.Text = "绝对位置";
-            this.label190.AutoSize = true;
-            this.label190.ImeMode = ImeMode.NoControl;
-            this.label190.Location = new Point(0xc3, 50);
-            this.label190.Margin = new System.Windows.Forms.Padding(3, 5, 3, 0);
-            this.label190.Name = "label190";
-            this.label190.Size = new Size(0x35, 12);
-            this.label190.TabIndex = 0x1f;
-            this.label190.Text = "相对位置";
-            this.label2工作模式1_2.AutoSize = true;
-            this.label2工作模式1_2.Font = new System.Drawing.Font("宋体", 12f);
-            this.label2工作模式1_2.ForeColor = Color.DarkGray;
-            this.label2工作模式1_2.ImeMode = ImeMode.NoControl;
-            this.label2工作模式1_2.Location = new Point(10, 8);
-            this.label2工作模式1_2.Margin = new System.Windows.Forms.Padding(10, 8, 3, 0);
-            this.label2工作模式1_2.Name = "label2工作模式1_2";
-            this.label2工作模式1_2.Size = new Size(0x18, 0x10);
-            this.label2工作模式1_2.TabIndex = 0x1a;
-            this.label2工作模式1_2.Text = "●";
-            this.label2工作模式2_2.AutoSize = true;
-            this.label2工作模式2_2.Font = new System.Drawing.Font("宋体", 12f);
-            this.label2工作模式2_2.ForeColor = Color.DarkGray;
-            this.label2工作模式2_2.ImeMode = ImeMode.NoControl;
-            this.label2工作模式2_2.Location = new Point(0x49, 8);
-            this.label2工作模式2_2.Margin = new System.Windows.Forms.Padding(10, 8, 3, 0);
-            this.label2工作模式2_2.Name = "label2工作模式2_2";
-            this.label2工作模式2_2.Size = new Size(0x18, 0x10);
-            this.label2工作模式2_2.TabIndex = 0x1d;
-            this.label2工作模式2_2.Text = "●";
-            this.label2工作模式3_2.AutoSize = true;
-            this.label2工作模式3_2.Font = new System.Drawing.Font("宋体", 12f);
-            this.label2工作模式3_2.ForeColor = Color.DarkGray;
-            this.label2工作模式3_2.ImeMode = ImeMode.NoControl;
-            this.label2工作模式3_2.Location = new Point(0x88, 8);
-            this.label2工作模式3_2.Margin = new System.Windows.Forms.Padding(10, 8, 3, 0);
-            this.label2工作模式3_2.Name = "label2工作模式3_2";
-            this.label2工作模式3_2.Size = new Size(0x18, 0x10);
-            this.label2工作模式3_2.TabIndex = 0x1b;
-            this.label2工作模式3_2.Text = "●";
-            this.label2工作模式4_2.AutoSize = true;
-            this.label2工作模式4_2.Font = new System.Drawing.Font("宋体", 12f);
-            this.label2工作模式4_2.ForeColor = Color.DarkGray;
-            this.label2工作模式4_2.ImeMode = ImeMode.NoControl;
-            this.label2工作模式4_2.Location = new Point(0xca, 8);
-            this.label2工作模式4_2.Margin = new System.Windows.Forms.Padding(10, 8, 3, 0);
-            this.label2工作模式4_2.Name = "label2工作模式4_2";
-            this.label2工作模式4_2.Size = new Size(0x18, 0x10);
-            this.label2工作模式4_2.TabIndex = 0x1c;
-            this.label2工作模式4_2.Text = "●";
-            this.groupBox31.BackColor = SystemColors.Window;
-            this.groupBox31.Controls.Add(this.tableLayoutPanel23);
-            this.groupBox31.Location = new Point(0x279, 0xe7);
-            this.groupBox31.Name = "groupBox31";
-            this.groupBox31.Size = new Size(0x264, 110);
-            this.groupBox31.TabIndex = 0xb7;
-            this.groupBox31.TabStop = false;
-            this.groupBox31.Text = "错误状态2";
-            this.tableLayoutPanel23.ColumnCount = 0x10;
-            this.tableLayoutPanel23.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 40f));
-            this.tableLayoutPanel23.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 40f));
-            this.tableLayoutPanel23.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 40f));
-            this.tableLayoutPanel23.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 40f));
-            this.tableLayoutPanel23.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 40f));
-            this.tableLayoutPanel23.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 40f));
-            this.tableLayoutPanel23.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 40f));
-            this.tableLayoutPanel23.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 40f));
-            this.tableLayoutPanel23.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 40f));
-            this.tableLayoutPanel23.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 40f));
-            this.tableLayoutPanel23.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 40f));
-            this.tableLayoutPanel23.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 40f));
-            this.tableLayoutPanel23.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 40f));
-            this.tableLayoutPanel23.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 40f));
-            this.tableLayoutPanel23.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 40f));
-            this.tableLayoutPanel23.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 46f));
-            this.tableLayoutPanel23.Controls.Add(this.label3故障内容1, 0, 1);
-            this.tableLayoutPanel23.Controls.Add(this.label3故障内容6, 0, 1);
-            this.tableLayoutPanel23.Controls.Add(this.label3故障内容7, 0, 1);
-            this.tableLayoutPanel23.Controls.Add(this.label3故障内容8, 0, 1);
-            this.tableLayoutPanel23.Controls.Add(this.label3故障内容5, 0, 1);
-            this.tableLayoutPanel23.Controls.Add(this.label3故障内容2, 0, 1);
-            this.tableLayoutPanel23.Controls.Add(this.label3故障内容3, 0, 1);
-            this.tableLayoutPanel23.Controls.Add(this.label3故障内容4, 0, 1);
-            this.tableLayoutPanel23.Controls.Add(this.label3故障内容13, 0, 1);
-            this.tableLayoutPanel23.Controls.Add(this.label3故障内容14, 0, 1);
-            this.tableLayoutPanel23.Controls.Add(this.label3故障内容15, 0, 1);
-            this.tableLayoutPanel23.Controls.Add(this.label3故障内容12, 0, 1);
-            this.tableLayoutPanel23.Controls.Add(this.label3故障内容9, 0, 1);
-            this.tableLayoutPanel23.Controls.Add(this.label3故障内容10, 0, 1);
-            this.tableLayoutPanel23.Controls.Add(this.label3故障内容11, 0, 1);
-            this.tableLayoutPanel23.Controls.Add(this.label3故障1, 0, 0);
-            this.tableLayoutPanel23.Controls.Add(this.label3故障2, 1, 0);
-            this.tableLayoutPanel23.Controls.Add(this.label3故障3, 2, 0);
-            this.tableLayoutPanel23.Controls.Add(this.label3故障4, 3, 0);
-            this.tableLayoutPanel23.Controls.Add(this.label3故障5, 4, 0);
-            this.tableLayoutPanel23.Controls.Add(this.label3故障6, 5, 0);
-            this.tableLayoutPanel23.Controls.Add(this.label3故障7, 6, 0);
-            this.tableLayoutPanel23.Controls.Add(this.label3故障8, 7, 0);
-            this.tableLayoutPanel23.Controls.Add(this.label3故障9, 8, 0);
-            this.tableLayoutPanel23.Controls.Add(this.label3故障10, 9, 0);
-            this.tableLayoutPanel23.Controls.Add(this.label3故障11, 10, 0);
-            this.tableLayoutPanel23.Controls.Add(this.label3故障12, 11, 0);
-            this.tableLayoutPanel23.Controls.Add(this.label3故障13, 12, 0);
-            this.tableLayoutPanel23.Controls.Add(this.label3故障14, 13, 0);
-            this.tableLayoutPanel23.Controls.Add(this.label3故障15, 14, 0);
-            this.tableLayoutPanel23.Dock = DockStyle.Fill;
-            this.tableLayoutPanel23.Location = new Point(3, 0x11);
-            this.tableLayoutPanel23.Name = "tableLayoutPanel23";
-            this.tableLayoutPanel23.RowCount = 2;
-            this.tableLayoutPanel23.RowStyles.Add(new RowStyle(SizeType.Percent, 30f));
-            this.tableLayoutPanel23.RowStyles.Add(new RowStyle(SizeType.Percent, 70f));
-            this.tableLayoutPanel23.Size = new Size(0x25e, 90);
-            this.tableLayoutPanel23.TabIndex = 0;
-            this.label3故障内容1.AutoSize = true;
-            this.label3故障内容1.ImeMode = ImeMode.NoControl;
-            this.label3故障内容1.Location = new Point(3, 0x20);
-            this.label3故障内容1.Margin = new System.Windows.Forms.Padding(3, 5, 3, 0);
-            this.label3故障内容1.Name = "label3故障内容1";
-            this.label3故障内容1.Size = new Size(0x1d, 12);
-            this.label3故障内容1.TabIndex = 40;
-            this.label3故障内容1.Text = "过压";
-            this.label3故障内容6.AutoSize = true;
-            this.label3故障内容6.ImeMode = ImeMode.NoControl;
-            this.label3故障内容6.Location = new Point(0xcb, 0x20);
-            this.label3故障内容6.Margin = new System.Windows.Forms.Padding(3, 5, 3, 0);
-            this.label3故障内容6.Name = "label3故障内容6";
-            this.label3故障内容6.Size = new Size(0x1d, 0x24);
-            this.label3故障内容6.TabIndex = 0x27;
-            this.label3故障内容6.Text = "软件过流保护";
-            this.label3故障内容7.AutoSize = true;
-            this.label3故障内容7.ImeMode = ImeMode.NoControl;
-            this.label3故障内容7.Location = new Point(0xf3, 0x20);
-            this.label3故障内容7.Margin = new System.Windows.Forms.Padding(3, 5, 3, 0);
-            this.label3故障内容7.Name = "label3故障内容7";
-            this.label3故障内容7.Size = new Size(0x1d, 0x24);
-            this.label3故障内容7.TabIndex = 0x26;
-            this.label3故障内容7.Text = "控制模式故障";
-            this.label3故障内容8.AutoSize = true;
-            this.label3故障内容8.ImeMode = ImeMode.NoControl;
-            this.label3故障内容8.Location = new Point(0x11b, 0x20);
-            this.label3故障内容8.Margin = new System.Windows.Forms.Padding(3, 5, 3, 0);
-            this.label3故障内容8.Name = "label3故障内容8";
-            this.label3故障内容8.Size = new Size(0x1d, 0x24);
-            this.label3故障内容8.TabIndex = 0x25;
-            this.label3故障内容8.Text = "工作模式故障";
-            this.label3故障内容5.AutoSize = true;
-            this.label3故障内容5.ImeMode = ImeMode.NoControl;
-            this.label3故障内容5.Location = new Point(0xa3, 0x20);
-            this.label3故障内容5.Margin = new System.Windows.Forms.Padding(3, 5, 3, 0);
-            this.label3故障内容5.Name = "label3故障内容5";
-            this.label3故障内容5.Size = new Size(0x1d, 12);
-            this.label3故障内容5.TabIndex = 0x24;
-            this.label3故障内容5.Text = "制动";
-            this.label3故障内容2.AutoSize = true;
-            this.label3故障内容2.ImeMode = ImeMode.NoControl;
-            this.label3故障内容2.Location = new Point(0x2b, 0x20);
-            this.label3故障内容2.Margin = new System.Windows.Forms.Padding(3, 5, 3, 0);
-            this.label3故障内容2.Name = "label3故障内容2";
-            this.label3故障内容2.Size = new Size(0x1d, 0x30);
-            this.label3故障内容2.TabIndex = 0x23;
-            this.label3故障内容2.Text = "硬件过流保护60A";
-            this.label3故障内容3.AutoSize = true;
-            this.label3故障内容3.ImeMode = ImeMode.NoControl;
-            this.label3故障内容3.Location = new Point(0x53, 0x20);
-            this.label3故障内容3.Margin = new System.Windows.Forms.Padding(3, 5, 3, 0);
-            this.label3故障内容3.Name = "label3故障内容3";
-            this.label3故障内容3.Size = new Size(0x1d, 0x24);
-            this.label3故障内容3.TabIndex = 0x22;
-            this.label3故障内容3.Text = "EEPROM 错误";
-            this.label3故障内容4.AutoSize = true;
-            this.label3故障内容4.ImeMode = ImeMode.NoControl;
-            this.label3故障内容4.Location = new Point(0x7b, 0x20);
-            this.label3故障内容4.Margin = new System.Windows.Forms.Padding(3, 5, 3, 0);
-            this.label3故障内容4.Name = "label3故障内容4";
-            this.label3故障内容4.Size = new Size(0x1d, 12);
-            this.label3故障内容4.TabIndex = 0x21;
-            this.label3故障内容4.Text = "欠压";
-            this.label3故障内容13.AutoSize = true;
-            this.label3故障内容13.ImeMode = ImeMode.NoControl;
-            this.label3故障内容13.Location = new Point(0x1e3, 0x20);
-            this.label3故障内容13.Margin = new System.Windows.Forms.Padding(3, 5, 3, 0);
-            this.label3故障内容13.Name = "label3故障内容13";
-            this.label3故障内容13.Size = new Size(0x1d, 0x18);
-            this.label3故障内容13.TabIndex = 0x20;
-            this.label3故障内容13.Text = "232断开";
-            this.label3故障内容14.AutoSize = true;
-            this.label3故障内容14.ImeMode = ImeMode.NoControl;
-            this.label3故障内容14.Location = new Point(0x20b, 0x20);
-            this.label3故障内容14.Margin = new System.Windows.Forms.Padding(3, 5, 3, 0);
-            this.label3故障内容14.Name = "label3故障内容14";
-            this.label3故障内容14.Size = new Size(0x1d, 0x18);
-            this.label3故障内容14.TabIndex = 0x1f;
-            this.label3故障内容14.Text = "CAN断开";
-            this.label3故障内容15.AutoSize = true;
-            this.label3故障内容15.ImeMode = ImeMode.NoControl;
-            this.label3故障内容15.Location = new Point(0x233, 0x20);
-            this.label3故障内容15.Margin = new System.Windows.Forms.Padding(3, 5, 3, 0);
-            this.label3故障内容15.Name = "label3故障内容15";
-            this.label3故障内容15.Size = new Size(0x1d, 0x18);
-            this.label3故障内容15.TabIndex = 0x1e;
-            this.label3故障内容15.Text = "堵转2秒";
-            this.label3故障内容12.AutoSize = true;
-            this.label3故障内容12.ImeMode = ImeMode.NoControl;
-            this.label3故障内容12.Location = new Point(0x1bb, 0x20);
-            this.label3故障内容12.Margin = new System.Windows.Forms.Padding(3, 5, 3, 0);
-            this.label3故障内容12.Name = "label3故障内容12";
-            this.label3故障内容12.Size = new Size(0x1d, 12);
-            this.label3故障内容12.TabIndex = 0x1d;
-            this.label3故障内容12.Text = "预留";
-            this.label3故障内容9.AutoSize = true;
-            this.label3故障内容9.ImeMode = ImeMode.NoControl;
-            this.label3故障内容9.Location = new Point(0x143, 0x20);
-            this.label3故障内容9.Margin = new System.Windows.Forms.Padding(3, 5, 3, 0);
-            this.label3故障内容9.Name = "label3故障内容9";
-            this.label3故障内容9.Size = new Size(0x1d, 12);
-            this.label3故障内容9.TabIndex = 0x1c;
-            this.label3故障内容9.Text = "预留";
-            this.label3故障内容10.AutoSize = true;
-            this.label3故障内容10.ImeMode = ImeMode.NoControl;
-            this.label3故障内容10.Location = new Point(0x16b, 0x20);
-            this.label3故障内容10.Margin = new System.Windows.Forms.Padding(3, 5, 3, 0);
-            this.label3故障内容10.Name = "label3故障内容10";
-            this.label3故障内容10.Size = new Size(0x1d, 0x18);
-            this.label3故障内容10.TabIndex = 0x1b;
-            this.label3故障内容10.Text = "温度报警";
-            this.label3故障内容11.AutoSize = true;
-            this.label3故障内容11.ImeMode = ImeMode.NoControl;
-            this.label3故障内容11.Location = new Point(0x193, 0x20);
-            this.label3故障内容11.Margin = new System.Windows.Forms.Padding(3, 5, 3, 0);
-            this.label3故障内容11.Name = "label3故障内容11";
-            this.label3故障内容11.Size = new Size(0x1d, 0x18);
-            this.label3故障内容11.TabIndex = 0x1a;
-            this.label3故障内容11.Text = "霍尔故障";
-            this.label3故障1.AutoSize = true;
-            this.label3故障1.Font = new System.Drawing.Font("宋体", 12f);
-            this.label3故障1.ForeColor = Color.DarkGray;
-            this.label3故障1.ImeMode = ImeMode.NoControl;
-            this.label3故障1.Location = new Point(10, 8);
-            this.label3故障1.Margin = new System.Windows.Forms.Padding(10, 8, 3, 0);
-            this.label3故障1.Name = "label3故障1";
-            this.label3故障1.Size = new Size(0x18, 0x10);
-            this.label3故障1.TabIndex = 11;
-            this.label3故障1.Text = "●";
-            this.label3故障2.AutoSize = true;
-            this.label3故障2.Font = new System.Drawing.Font("宋体", 12f);
-            this.label3故障2.ForeColor = Color.DarkGray;
-            this.label3故障2.ImeMode = ImeMode.NoControl;
-            this.label3故障2.Location = new Point(0x32, 8);
-            this.label3故障2.Margin = new System.Windows.Forms.Padding(10, 8, 3, 0);
-            this.label3故障2.Name = "label3故障2";
-            this.label3故障2.Size = new Size(0x18, 0x10);
-            this.label3故障2.TabIndex = 12;
-            this.label3故障2.Text = "●";
-            this.label3故障3.AutoSize = true;
-            this.label3故障3.Font = new System.Drawing.Font("宋体", 12f);
-            this.label3故障3.ForeColor = Color.DarkGray;
-            this.label3故障3.ImeMode = ImeMode.NoControl;
-            this.label3故障3.Location = new Point(0x5a, 8);
-            this.label3故障3.Margin = new System.Windows.Forms.Padding(10, 8, 3, 0);
-            this.label3故障3.Name = "label3故障3";
-            this.label3故障3.Size = new Size(0x18, 0x10);
-            this.label3故障3.TabIndex = 13;
-            this.label3故障3.Text = "●";
-            this.label3故障4.AutoSize = true;
-            this.label3故障4.Font = new System.Drawing.Font("宋体", 12f);
-            this.label3故障4.ForeColor = Color.DarkGray;
-            this.label3故障4.ImeMode = ImeMode.NoControl;
-            this.label3故障4.Location = new Point(0x82, 8);
+            InitializeComponent();
+
+            // Received data goes only to comRecvQueue until this flag is set.
+            GlobalData.showMotorBUI = false;
+
+            init_ui_array();
+  
+            setup_mode = false;
+            g_send_buffer = new byte[256];
+            
+            setup_info = new setupInfo();
+            setup_info.init_setup_info(64);
+
+            // serialPort1_DataReceived fills the receive queues from another thread, so they are
+            // synchronized.
+            comRecvQueue = Queue.Synchronized(new Queue());
+            GlobalData.comSendQueue = new Queue();
+            GlobalData.comRecvQueue2 = Queue.Synchronized(new Queue());
+            
+            byteQueue = new Queue();
+
+            bPortOpen = false;
+
+            labelDateTime.Text = "";
+
+            button28.Visible = false;
+
+            // The device type comes from info.ini in the program folder and defaults to Signal.
+            // Matching is exact and case sensitive, so an unknown value leaves dev_type unchanged.
+            string strdevtp = ReadIniData("config", "DevType", "Signal",
+               System.AppDomain.CurrentDomain.BaseDirectory + "info.ini");
+
+            if (strdevtp.Equals("Signal")) dev_type = Dev_Type.dtSignal;
+            if (strdevtp.Equals("Double")) dev_type = Dev_Type.dtDouble;
+            if (strdevtp.Equals("Servo")) dev_type = Dev_Type.dtServo;
+            
+
+            // The button for the second motor is shown only for dual drivers.
+            if (dev_type == Dev_Type.dtDouble)
+            {
+                button28.Visible = true;
+            }
+
+            string str12 = ReadIniData("config", "Language", "Chinese",
+                System.AppDomain.CurrentDomain.BaseDirectory + "info.ini");
+            // Any language setting other than exactly "Chinese" selects the second entry.
+            if (str12.Equals("Chinese")) comboBoxLanguage.SelectedIndex = 0;
+            else comboBoxLanguage.SelectedIndex = 1;
+         
+
+            // Keep this order. Index 0 is independent mode and index 1 is mixed mode, the same
+            // wording that dected_some_params shows in labelDoubleMode.
+            comboBoxControlMode.Items.Clear();
+            comboBoxControlMode.Items.Add("独立模式");
+            comboBoxControlMode.Items.Add("混合模式");
+            comboBoxControlMode.SelectedIndex = 0;
+
+            cmbPort.Items.Clear();
+            string[] ports = SerialPort.GetPortNames();
+            for (int i = 0; i < ports.Count(); i++)
+            {
+                cmbPort.Items.Add(ports[i]);
+            }
+
+            // If no serial ports are found, nothing is selected.
+            if (cmbPort.Items.Count > 0) cmbPort.SelectedIndex = 0;
+
+            // The raw traffic boxes are shown only when is_debug is set.
+            richTextBox1.Visible = is_debug;
+            richTextBox2.Visible = is_debug;
+            richTextBox3.Visible = is_debug;
+            richTextBox4.Visible = is_debug;
         }
+
+        /// <summary>
+        /// The arrays are indexed by parameter number, 0 to 63. Only slots 0 to 32, 41 and 63 hold
+        /// controls, and the others stay null, so every loop over them must check for null.
+        /// </summary>
+        private void init_ui_array()
+        {
+            textBoxParam = new TextBox[64];
+            textBoxRAM = new TextBox[64];
+            textBoxROM = new TextBox[64];
+            buttonWrite = new Button[64];
+
+            TextBox[] paramBoxes = {
+                textBox0Param, textBox1Param, textBox2Param, textBox3Param, textBox4Param,
+                textBox5Param, textBox6Param, textBox7Param, textBox8Param, textBox9Param,
+                textBox10Param, textBox11Param, textBox12Param, textBox13Param, textBox14Param,
+                textBox15Param, textBox16Param, textBox17Param, textBox18Param, textBox19Param,
+                textBox20Param, textBox21Param, textBox22Param, textBox23Param, textBox24Param,
+                textBox25Param, textBox26Param, textBox27Param, textBox28Param, textBox29Param,
+                textBox30Param, textBox31Param, textBox32Param };
+            Array.Copy(paramBoxes, textBoxParam, paramBoxes.Length);
+            textBoxParam[41] = textBox41Param;
+            textBoxParam[63] = textBox63Param;
+
+            TextBox[] ramBoxes = {
+                textBox0RAM, textBox1RAM, textBox2RAM, textBox3RAM, textBox4RAM,
+                textBox5RAM, textBox6RAM, textBox7RAM, textBox8RAM, textBox9RAM,
+                textBox10RAM, textBox11RAM, textBox12RAM, textBox13RAM, textBox14RAM,
+                textBox15RAM, textBox16RAM, textBox17RAM, textBox18RAM, textBox19RAM,
+                textBox20RAM, textBox21RAM, textBox22RAM, textBox23RAM, textBox24RAM,
+                textBox25RAM, textBox26RAM, textBox27RAM, textBox28RAM, textBox29RAM,
+                textBox30RAM, textBox31RAM, textBox32RAM };
+            Array.Copy(ramBoxes, textBoxRAM, ramBoxes.Length);
+            textBoxRAM[41] = textBox41RAM;
+            textBoxRAM[63] = textBox63RAM;
+
+            TextBox[] romBoxes = {
+                textBox0ROM, textBox1ROM, textBox2ROM, textBox3ROM, textBox4ROM,
+                textBox5ROM, textBox6ROM, textBox7ROM, textBox8ROM, textBox9ROM,
+                textBox10ROM, textBox11ROM, textBox12ROM, textBox13ROM, textBox14ROM,
+                textBox15ROM, textBox16ROM, textBox17ROM, textBox18ROM, textBox19ROM,
+                textBox20ROM, textBox21ROM, textBox22ROM, textBox23ROM, textBox24ROM,
+                textBox25ROM, textBox26ROM, textBox27ROM, textBox28ROM, textBox29ROM,
+                textBox30ROM, textBox31ROM, textBox32ROM };
+            Array.Copy(romBoxes, textBoxROM, romBoxes.Length);
+            textBoxROM[41] = textBox41ROM;
+            textBoxROM[63] = textBox63ROM;
+
+            Button[] writeButtons = {
+                button0Write, button1Write, button2Write, button3Write, button4Write,
+                button5Write, button6Write, button7Write, button8Write, button9Write,
+                button10Write, button11Write, button12Write, button13Write, button14Write,
+                button15Write, button16Write, button17Write, button18Write, button19Write,
+                button20Write, button21Write, button22Write, button23Write, button24Write,
+                button25Write, button26Write, button27Write, button28Write, button29Write,
+                button30Write, button31Write, button32Write };
+            Array.Copy(writeButtons, buttonWrite, writeButtons.Length);
+            buttonWrite[41] = button41Write;
+            buttonWrite[63] = button63Write;
+
+            // Every write button starts disabled.
+            for (int i = 0; i < buttonWrite.Length; i++)
+            {
+                if (buttonWrite[i] != null) buttonWrite[i].Enabled = false;
+            }
+        }
+
+        private void timer1_Tick(object sender, EventArgs e)
+        {
+            labelDateTime.Text = DateTime.Now.ToString();
+        }
+
+        private void serialPort1_DataReceived(object sender, SerialDataReceivedEventArgs e)//接收编码数据
+        {
+            byte[] data = null;
+            try
+            {
+                // Waiting lets more of an incoming frame arrive, so one event reads it in fewer
+                // pieces. This handler runs on a thread other than the UI thread.
+                System.Threading.Thread.Sleep(50);
+
+                // An earlier event may already have drained the buffer, so there can be nothing
+                // left to read.
+                if (serialPort1.BytesToRead < 1) return;
+                
+                data = new byte[serialPort1.BytesToRead];
+                if (data == null) return;
+                serialPort1.Read(data, 0, data.Length);
+
+                comRecvQueue.Enqueue(data);
+
+                // Both queues get the same array instance, not separate copies.
+                if (GlobalData.showMotorBUI)
+                    GlobalData.comRecvQueue2.Enqueue(data);
+            }
+            catch (Exception)
+            {
+
+            }
+        }
+
+        /// <summary>
+        /// Sends the full parameter query and waits for a reply or a timeout. It then highlights
+        /// the reported signal type and work mode for the current device type. Returns 1 if a reply
+        /// was parsed and 0 on timeout.
+        /// </summary>
+        private int dected_some_params()
+        {
+            //发送指令250 0 0 0 0  0  0 0 ：查询当前全部参数
+
+            g_send_buffer[0] = 250;
+            g_send_buffer[1] = 0x00;
+            g_send_buffer[2] = 0x00;
+            g_send_buffer[3] = 0x00;
+            g_send_buffer[4] = 0x00;
+            g_send_buffer[5] = 0x00;
+            g_send_buffer[6] = 0x00;
+            g_send_buffer[7] = 0x00;
+            g_send_count = 8;
+
+            // Reset the parse position and drop any queued bytes before sending, so leftover data
+            // from earlier traffic is not read as the reply to this query.
+            g_temp_buf_pos = 0;
+            comRecvQueue.Clear();
+
+            // Queue a copy of the frame, so later writes to the shared g_send_buffer cannot change
+            // a frame that is still waiting to be sent.
+            byte[] data = new byte[g_send_count];
+
+            Array.Copy(g_send_buffer, data, g_send_count);
+            GlobalData.comSendQueue.Enqueue(data);
+            sendCOMTimer.Enabled = true;
+
+            bool bflag = false;
+
+            // Clear the flag before starting the timeout timer, or a true left over from the last
+            // query would end the wait loop at once.
+            isTimeOut = false;
+            TimeOuttimer.Enabled = true;
+            // The UI thread waits here for a reply. The loop ends only when
+            // process_setup_mode_data2 returns 2 or isTimeOut becomes true. Application.DoEvents
+            // keeps window messages, including timer ticks, running during the wait, so without it
+            // the send and timeout timers could never fire.
+            while (true)
+            {
+                if (2 == process_setup_mode_data2())
+                {
+                    
+                    bflag = true;
+                    break;
+                }
+                Application.DoEvents();
+                if (isTimeOut) break;
+            }
+            disconnect_send();
+            sendCOMTimer.Enabled = false;
+
+            // Gray out all mode labels first, so that only the values from this reply are green.
+            // On a timeout they all stay gray.
+            if (dev_type == Dev_Type.dtSignal)
+            {
+                label信号类型1.ForeColor = System.Drawing.Color.DarkGray;
+                label信号类型2.ForeColor = System.Drawing.Color.DarkGray;
+                label信号类型3.ForeColor = System.Drawing.Color.DarkGray;
+                label信号类型4.ForeColor = System.Drawing.Color.DarkGray;
+                label工作模式1.ForeColor = System.Drawing.Color.DarkGray;
+                label工作模式2.ForeColor = System.Drawing.Color.DarkGray;
+                label工作模式3.ForeColor = System.Drawing.Color.DarkGray;
+                
+                label信号类型1_2.ForeColor = System.Drawing.Color.DarkGray;
+                label信号类型2_2.ForeColor = System.Drawing.Color.DarkGray;
+                label信号类型3_2.ForeColor = System.Drawing.Color.DarkGray;
+                label信号类型4_2.ForeColor = System.Drawing.Color.DarkGray;
+                label工作模式1_2.ForeColor = System.Drawing.Color.DarkGray;
+                label工作模式2_2.ForeColor = System.Drawing.Color.DarkGray;
+                label工作模式3_2.ForeColor = System.Drawing.Color.DarkGray;
+            }
+
+            if (dev_type == Dev_Type.dtDouble)
+            {
+                label2信号类型1.ForeColor = System.Drawing.Color.DarkGray;
+                label2信号类型2.ForeColor = System.Drawing.Color.DarkGray;
+                label2信号类型3.ForeColor = System.Drawing.Color.DarkGray;
+                label2信号类型4.ForeColor = System.Drawing.Color.DarkGray;
+                label2信号类型5.ForeColor = System.Drawing.Color.DarkGray;
+                label2工作模式1.ForeColor = System.Drawing.Color.DarkGray;
+                label2工作模式2.ForeColor = System.Drawing.Color.DarkGray;
+                label2工作模式3.ForeColor = System.Drawing.Color.DarkGray;
+                label2工作模式4.ForeColor = System.Drawing.Color.DarkGray;
+            }
+
+            if (bflag)
+            {
+                if (dev_type == Dev_Type.dtSignal)
+                {
+                    richTextBox7.Text += "dected_some_params() g_usSignalType =" +
+                    g_usSignalType.ToString() + Environment.NewLine;
+
+                    // The signal type codes do not map to labels in order: 2 lights label信号类型4 and
+                    // 4 lights label信号类型2, while 1 and 3 match. A value outside 1 to 4 leaves
+                    // every signal type label gray.
+                    if (g_usSignalType == 1) label信号类型1.ForeColor = System.Drawing.Color.Green;
+                    else if (g_usSignalType == 2) label信号类型4.ForeColor = System.Drawing.Color.Green;
+                    else if (g_usSignalType == 3) label信号类型3.ForeColor = System.Drawing.Color.Green;
+                    else if (g_usSignalType == 4) label信号类型2.ForeColor = System.Drawing.Color.Green;
+
+                    if (g_usWorkMode == 1) label工作模式1.ForeColor = System.Drawing.Color.Green;
+                    else if (g_usWorkMode == 2) label工作模式2.ForeColor = System.Drawing.Color.Green;
+                    else if (g_usWorkMode == 3) label工作模式3.ForeColor = System.Drawing.Color.Green;
+
+                    if (g_usSignalType == 1) label信号类型1_2.ForeColor = System.Drawing.Color.Green;
+                    else if (g_usSignalType == 2) label信号类型4_2.ForeColor = System.Drawing.Color.Green;
+                    else if (g_usSignalType == 3) label信号类型3_2.ForeColor = System.Drawing.Color.Green;
+                    else if (g_usSignalType == 4) label信号类型2_2.ForeColor = System.Drawing.Color.Green;
+
+                    if (g_usWorkMode == 1) label工作模式1_2.ForeColor = System.Drawing.Color.Green;
+                    else if (g_usWorkMode == 2) label工作模式2_2.ForeColor = System.Drawing.Color.Green;
+                    else if (g_usWorkMode == 3) label工作模式3_2.ForeColor = System.Drawing.Color.Green;
+                }
+
+                if (dev_type == Dev_Type.dtDouble)
+                {
+                    if (g_usSignalType == 1) label2信号类型1.ForeColor = System.Drawing.Color.Green;
+                    else if (g_usSignalType == 2) label2信号类型4.ForeColor = System.Drawing.Color.Green;
+                    else if (g_usSignalType == 3) label2信号类型3.ForeColor = System.Drawing.Color.Green;
+                    else if (g_usSignalType == 4) label2信号类型2.ForeColor = System.Drawing.Color.Green;
+
+                    if (g_usWorkMode == 1) label2工作模式1.ForeColor = System.Drawing.Color.Green;
+                    else if (g_usWorkMode == 2) label2工作模式2.ForeColor = System.Drawing.Color.Green;
+                    else if (g_usWorkMode == 3) label2工作模式3.ForeColor = System.Drawing.Color.Green;
+                    else if (g_usWorkMode == 4) label2工作模式4.ForeColor = System.Drawing.Color.Green;
+
+                    // Only 0 means independent mode. Any other value is treated as mixed mode.
+                    if (g_usDoubleMode == 0)
+                    {
+                        double_motor_work_mode = Double_Motor_Work_Mode.signal_mode;
+                        labelDoubleMode.Text = "独立模式";
+                        labelDoubleMode.Visible = true;
+                    }
+                    else
+                    {
+                        double_motor_work_mode = Double_Motor_Work_Mode.fix_mode;
+                        labelDoubleMode.Text = "混合模式";
+                        labelDoubleMode.Visible = true;
+                    }
+                }
+            }
+
+            if (bflag) return 1;
+            else return 0;
+        }
+
+        /// <summary>
+        /// Types 0 to 3 all give the same state: control enabled, position and button19 disabled.
+        /// Any other value leaves the buttons as they are.
+        /// </summary>
+        private void 单机_enable_操作(int iType)
+        {
+            if (iType == 0)
+            {
+                buttonControl.Enabled = true;
+                buttonPosition.Enabled = false;
+                button19.Enabled = false;
+            }
+            if (iType == 1)
+            {
+                buttonControl.Enabled = true;
+                buttonPosition.Enabled = false;
+                button19.Enabled = false;
+            }
+            if (iType == 2 || iType == 3)
+            {
+                buttonControl.Enabled = true;
+                buttonPosition.Enabled = false;
+                button19.Enabled = false;
+            }
+        }
+
+
+        #endregion
     }
 }

@@ -7,10 +7,10 @@ using Xunit;
 namespace quadeRia.Tests
 {
     /// <summary>The servo 170 page, laid out by InitializeComponentPart7.</summary>
-    public class Part7Tests
+    public class Servo170Tests
     {
         [Fact]
-        public void Servo170_page_shows_the_servo_and_drives_it() => AppHost.InApp<Part7Tests>(nameof(Servo170));
+        public void Servo170_page_shows_the_servo_and_drives_it() => AppHost.InApp<Servo170Tests>(nameof(Servo170));
 
         private static void Servo170()
         {
