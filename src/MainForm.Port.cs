@@ -677,7 +677,7 @@ namespace quadeRia
 						// thousandths for decimal items. For example data1 0x04 and data2 0xD2
 						// give 1234, shown as "1.234". N3 uses the current culture, so group and
 						// decimal separators follow the Windows locale.
-						fvalue = Convert.ToDouble( (int)(((int)setup_info.group1_data1[i] << 8) + (int)setup_info.group1_data2[i]) ) / 1000;
+						fvalue = Convert.ToDouble( (setup_info.group1_data1[i] << 8) + setup_info.group1_data2[i] ) / 1000;
 						textBoxParam[i].Text = String.Format( "{0:N3}", fvalue );
 						write_log( String.Format( "textBoxParam[{0}].Text={1},setup_info.group1_data1[i]={2},setup_info.group1_data2[i]={3}, FLOAT", i, String.Format( "{0:N3}", fvalue ), setup_info.group1_data1[i], setup_info.group1_data2[i] ) );
 					}
@@ -685,7 +685,7 @@ namespace quadeRia
 					{
 						// Integer items use the same high/low combination with no scaling or sign,
 						// so 0x01 and 0x00 give "256".
-						textBoxParam[i].Text = String.Format( "{0}", (int)(((int)setup_info.group1_data1[i] << 8) + (int)setup_info.group1_data2[i]) );
+						textBoxParam[i].Text = String.Format( "{0}", (setup_info.group1_data1[i] << 8) + setup_info.group1_data2[i] );
 						write_log( String.Format( "textBoxParam[{0}].Text={1},setup_info.group1_data1[i]={2},setup_info.group1_data2[i]={3}, INTEGER", i, textBoxParam[i].Text, setup_info.group1_data1[i], setup_info.group1_data2[i] ) );
 					}
 
@@ -699,12 +699,12 @@ namespace quadeRia
 						str = "";
 						if( setup_info.group_data_type[i] == (int)SetupParamFlag.SETUP_ITEM_DATA_DECIMAL )
 						{
-							fvalue = Convert.ToDouble( (int)(((int)setup_info.group2_data1[i] << 8) + (int)setup_info.group2_data2[i]) ) / 1000;
+							fvalue = Convert.ToDouble( (setup_info.group2_data1[i] << 8) + setup_info.group2_data2[i] ) / 1000;
 							str = String.Format( "{0:N3}", fvalue );
 						}
 						else
 						{
-							str = String.Format( "{0}", (int)(((int)setup_info.group2_data1[i] << 8) + (int)setup_info.group2_data2[i]) );
+							str = String.Format( "{0}", (setup_info.group2_data1[i] << 8) + setup_info.group2_data2[i] );
 						}
 
 						// buttonWriteDev is enabled only when the working-memory value just read,
@@ -718,24 +718,24 @@ namespace quadeRia
 					{
 						if( setup_info.group_data_type[i] == (int)SetupParamFlag.SETUP_ITEM_DATA_DECIMAL )
 						{
-							fvalue = Convert.ToDouble( (int)(((int)setup_info.group2_data1[i] << 8) + (int)setup_info.group2_data2[i]) ) / 1000;
+							fvalue = Convert.ToDouble( (setup_info.group2_data1[i] << 8) + setup_info.group2_data2[i] ) / 1000;
 							textBoxRAM[i].Text = String.Format( "{0:N3}", fvalue );
 						}
 						else
 						{
-							textBoxRAM[i].Text = String.Format( "{0}", (int)(((int)setup_info.group2_data1[i] << 8) + (int)setup_info.group2_data2[i]) );
+							textBoxRAM[i].Text = String.Format( "{0}", (setup_info.group2_data1[i] << 8) + setup_info.group2_data2[i] );
 						}
 					}
 
 					//*****存储器数据******
 					if( setup_info.group_data_type[i] == (int)SetupParamFlag.SETUP_ITEM_DATA_DECIMAL )
 					{
-						fvalue = Convert.ToDouble( (int)(((int)setup_info.group3_data1[i] << 8) + (int)setup_info.group3_data2[i]) ) / 1000;
+						fvalue = Convert.ToDouble( (setup_info.group3_data1[i] << 8) + setup_info.group3_data2[i] ) / 1000;
 						textBoxROM[i].Text = String.Format( "{0:N3}", fvalue );
 					}
 					else
 					{
-						textBoxROM[i].Text = String.Format( "{0}", (int)(((int)setup_info.group3_data1[i] << 8) + (int)setup_info.group3_data2[i]) );
+						textBoxROM[i].Text = String.Format( "{0}", (setup_info.group3_data1[i] << 8) + setup_info.group3_data2[i] );
 					}
 
 					// DoEvents lets queued timer ticks and clicks run between items, so other

@@ -94,10 +94,10 @@ namespace quadeRia
                 button28.Visible = true;
             }
 
-            string str12 = ReadIniData("config", "Language", "Chinese",
+            string strLanguage = ReadIniData("config", "Language", "Chinese",
                 System.AppDomain.CurrentDomain.BaseDirectory + "info.ini");
             // Any language setting other than exactly "Chinese" selects the second entry.
-            if (str12.Equals("Chinese")) comboBoxLanguage.SelectedIndex = 0;
+            if (strLanguage.Equals("Chinese")) comboBoxLanguage.SelectedIndex = 0;
             else comboBoxLanguage.SelectedIndex = 1;
          
 
@@ -257,7 +257,7 @@ namespace quadeRia
             GlobalData.comSendQueue.Enqueue(data);
             sendCOMTimer.Enabled = true;
 
-            bool bflag = false;
+            bool bReplied = false;
 
             // Clear the flag before starting the timeout timer, or a true left over from the last
             // query would end the wait loop at once.
@@ -272,7 +272,7 @@ namespace quadeRia
                 if (2 == process_setup_mode_data2())
                 {
                     
-                    bflag = true;
+                    bReplied = true;
                     break;
                 }
                 Application.DoEvents();
@@ -315,7 +315,7 @@ namespace quadeRia
                 label2工作模式4.ForeColor = System.Drawing.Color.DarkGray;
             }
 
-            if (bflag)
+            if (bReplied)
             {
                 if (dev_type == Dev_Type.dtSignal)
                 {
@@ -372,7 +372,7 @@ namespace quadeRia
                 }
             }
 
-            if (bflag) return 1;
+            if (bReplied) return 1;
             else return 0;
         }
 
