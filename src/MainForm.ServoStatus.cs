@@ -52,32 +52,32 @@ namespace quadeRia
                         buf_length-=5;
                         buf_temp=new byte[5];
                         Array.Copy(buf, offset, buf_temp, 0, 5);
-                        UInt16 tempu16;
+                        UInt16 LineAngle;
                         // Unsigned 16-bit value, byte 1 high and byte 2 low.
-                        tempu16=(ushort)((buf_temp[1] << 8) + buf_temp[2]);
-                        textBox45.Text = String.Format("{0}", tempu16);
+                        LineAngle=(ushort)((buf_temp[1] << 8) + buf_temp[2]);
+                        textBox45.Text = String.Format("{0}", LineAngle);
                     }
                     if(buf[offset]==0xe2&&buf_length>=5)
                     {
                         buf_length-=5;
                         buf_temp=new byte[5];
                         Array.Copy(buf, offset, buf_temp, 0, 5);
-                        UInt16 Id;
-                        Id=0;
+                        UInt16 Speed;
+                        Speed=0;
                         // Signed 16-bit big-endian value. When bit 7 of the high byte is set, the
                         // two's complement is taken and shown with a minus sign. Example: 0xFF
                         // 0xF6 gives 0xFFF6, ~ gives 0x0009, +1 gives 10, shown "-10". 0x80 0x00
                         // gives 32768, which still fits in UInt16 and shows "-32768".
-                        Id=(ushort)((buf_temp[1] << 8) + buf_temp[2]);
+                        Speed=(ushort)((buf_temp[1] << 8) + buf_temp[2]);
 						if((buf_temp[1]&0x80)>0)
 						{
-							Id=(ushort)~Id;
-							Id++;
-							textBox42.Text = String.Format("-{0}",Id);
+							Speed=(ushort)~Speed;
+							Speed++;
+							textBox42.Text = String.Format("-{0}",Speed);
 						}
 						else
                         {
-                        	textBox42.Text = String.Format("{0}",Id);
+                        	textBox42.Text = String.Format("{0}",Speed);
                         }
                     }
                     if(buf[offset]==0xe3&&buf_length>=5)
@@ -87,7 +87,7 @@ namespace quadeRia
                         Array.Copy(buf, offset, buf_temp, 0, 5);
                         UInt16 Iq;
                         // Same signed 16-bit decoding as the 0xE2 frame.
-                        Iq=(UInt16)((UInt16)(buf_temp[1] << 8) + buf_temp[2]);
+                        Iq=(UInt16)((buf_temp[1] << 8) + buf_temp[2]);
 						if((buf_temp[1]&0x80)>0)
 						{
 							Iq=(UInt16)~Iq;
@@ -104,19 +104,19 @@ namespace quadeRia
                         buf_length-=5;
                         buf_temp=new byte[5];
                         Array.Copy(buf, offset, buf_temp, 0, 5);
-                        UInt16 Iv;
+                        UInt16 pos;
                         // Unsigned; this field has no sign handling.
-                        Iv=(ushort)((ushort)(buf_temp[1] << 8) + buf_temp[2]);
-						textBox48.Text = String.Format("{0}",Iv);
+                        pos=(ushort)((buf_temp[1] << 8) + buf_temp[2]);
+						textBox48.Text = String.Format("{0}",pos);
                     }
                     if(buf[offset]==0xe5&&buf_length>=5)
                     {
                         buf_length-=5;
                         buf_temp=new byte[5];
                         Array.Copy(buf, offset, buf_temp, 0, 5);
-                        UInt16 Iw;
-                        Iw=(ushort)((ushort)(buf_temp[1] << 8) + buf_temp[2]);
-                        textBox43.Text = String.Format("{0}",Iw);
+                        UInt16 Vbus;
+                        Vbus=(ushort)((buf_temp[1] << 8) + buf_temp[2]);
+                        textBox43.Text = String.Format("{0}",Vbus);
 
                     }
                     if(buf[offset]==0xe6&&buf_length>=5)
@@ -124,29 +124,29 @@ namespace quadeRia
                         buf_length-=5;
                         buf_temp=new byte[5];
                         Array.Copy(buf, offset, buf_temp, 0, 5);
-                        Byte OverCurrent;
+                        Byte AmbientTemperature;
                         // Single byte, shown as 0–255.
-                        OverCurrent=buf_temp[1];
-                        textBox44.Text = String.Format("{0}",OverCurrent);
+                        AmbientTemperature=buf_temp[1];
+                        textBox44.Text = String.Format("{0}",AmbientTemperature);
                     }
                     if(buf[offset]==0xe8&&buf_length>=5)
                     {
                         buf_length-=5;
                         buf_temp=new byte[5];
                         Array.Copy(buf, offset, buf_temp, 0, 5);
-                        UInt32 FWVer;
+                        UInt32 pos;
                         // Bytes 1–4 big-endian, with the top bit of byte 1 taken as the sign.
                         // Example: 0xFF 0xFF 0xFF 0xFF gives ~ = 0, +1 = 1, shown "-1".
-                        FWVer=((UInt32)buf_temp[1] << 24) +((UInt32)buf_temp[2] << 16) + ((UInt32)buf_temp[3] << 8) + buf_temp[4];
+                        pos=((UInt32)buf_temp[1] << 24) +((UInt32)buf_temp[2] << 16) + ((UInt32)buf_temp[3] << 8) + buf_temp[4];
 						if((buf_temp[1]&0x80)>0)
 						{
-							FWVer=(UInt32)~FWVer;
-							FWVer++;
-							textBox39.Text = String.Format("-{0}",FWVer);
+							pos=~pos;
+							pos++;
+							textBox39.Text = String.Format("-{0}",pos);
 						}
 						else
                         {
-                        	textBox39.Text = String.Format("{0}",FWVer);
+                        	textBox39.Text = String.Format("{0}",pos);
                         }
                     }
                     // This frame is 10 bytes long, and the version sits in its second 5-byte half.
@@ -166,7 +166,7 @@ namespace quadeRia
                         buf_temp=new byte[5];
                         Array.Copy(buf, offset, buf_temp, 0, 5);
                         UInt16 ErrCode;
-                        ErrCode=(ushort)((ushort)(buf_temp[1] << 8) + buf_temp[2]);
+                        ErrCode=(ushort)((buf_temp[1] << 8) + buf_temp[2]);
                         // All 16 labels are reset to gray first, so bits cleared since the
                         // previous frame stop showing red.
                         richTextBox7.Text += String.Format("us_第1路_故障码 {0}", ErrCode) + Environment.NewLine;
@@ -261,7 +261,7 @@ namespace quadeRia
                     // Frame layout (11 bytes): 0xAC 0xEE, then byte 2, then the fault word in
                     // bytes 3–4, speed in 5–6 and current in 7–8, each low byte first. A 16-bit
                     // checksum follows, low byte in 9 and high byte in 10.
-                    if(buf[offset]==(byte)(0xAC)&&buf[offset + 1]==(byte)(0xEE)&&buf_length >= 11)
+                    if(buf[offset]==0xAC&&buf[offset + 1]==0xEE&&buf_length >= 11)
                     {
                         richTextBox7.Text += String.Format("receive {0}","start ac ee") + Environment.NewLine;
                         richTextBox7.Text += String.Format("{0:x} {1:x} {2:x} {3:x} {4:x} {5:x} {6:x} {7:x} {8:x} {9:x} {10:x}", buf[0],buf[1],buf[2],buf[3],buf[4],buf[5],buf[6],buf[7],buf[8],buf[9],buf[10]) + Environment.NewLine;
@@ -269,7 +269,7 @@ namespace quadeRia
                         buf_temp=new byte[11];
                         byte crc;
                         UInt16 sum;
-                        int num;
+                        int i;
                         UInt16 ErrCode;
                         UInt16 Speed;
                         UInt16 Iq;
@@ -277,10 +277,10 @@ namespace quadeRia
                         // The checksum is the plain sum of bytes 0–8. Nine bytes add up to at most
                         // 9 × 255 = 2295, so the UInt16 never wraps. Example: 0xAC + 0xEE = 0x19A
                         // with bytes 2–8 zero gives 0x9A in byte 9 and 0x01 in byte 10.
-                        sum = (UInt16)0;
-                        for (num = 0; num < 9; num++)
+                        sum = 0;
+                        for (i = 0; i < 9; i++)
                         {
-                            sum += buf_temp[num];
+                            sum += buf_temp[i];
                         }
                         crc = (Byte)sum;
                         if (crc != buf_temp[9])
@@ -298,7 +298,7 @@ namespace quadeRia
                         }
                         // Little-endian, with byte 4 as the high byte. Bit 0 lights no label here,
                         // though the full value is still written to richTextBox7.
-                        ErrCode = (UInt16)(((UInt16)buf_temp[4]<<8) + buf_temp[3]);
+                        ErrCode = (UInt16)((buf_temp[4]<<8) + buf_temp[3]);
                         richTextBox7.Text += String.Format("us_第1路_故障码 {0}", ErrCode) + Environment.NewLine;
                         label舵机185错误状态1_2.ForeColor = Color.DarkGray;
                         label舵机185错误状态2_2.ForeColor = Color.DarkGray;
@@ -377,7 +377,7 @@ namespace quadeRia
                         }
                         Speed = 0;
                         // Signed 16-bit, low byte first, so the sign bit is bit 7 of byte 6.
-                        Speed = (UInt16)(((UInt16)buf_temp[6]<<8) + buf_temp[5]);
+                        Speed = (UInt16)((buf_temp[6]<<8) + buf_temp[5]);
                         richTextBox7.Text += String.Format("us_速度 {0}", Speed) + Environment.NewLine;
  						if((buf_temp[6]&0x80)>0)
                         {
@@ -389,7 +389,7 @@ namespace quadeRia
                         {
                             textBox32.Text = String.Format("{0}",Speed);
                         }
-                        Iq = (UInt16)(((UInt16)buf_temp[8]<<8) + buf_temp[7]);
+                        Iq = (UInt16)((buf_temp[8]<<8) + buf_temp[7]);
                         richTextBox7.Text += String.Format("ui_电流 {0}", Iq) + Environment.NewLine;
 						// The sign shown comes from currentDir, not from the frame; the value
 						// itself is printed unsigned.
@@ -409,7 +409,7 @@ namespace quadeRia
                         if (buf_temp[1] == 1)
                         {
                             UInt16 LineAngle;
-                            LineAngle = (ushort)((ushort)(buf_temp[2] << 8) + buf_temp[3]);
+                            LineAngle = (ushort)((buf_temp[2] << 8) + buf_temp[3]);
                             textBox35.Text = String.Format("{0}",LineAngle);
                         }
                         else if (buf_temp[1] == 4)
@@ -426,7 +426,7 @@ namespace quadeRia
                             pos = ((UInt32)buf_temp[2]<<24) + ((UInt32)buf_temp[3]<<16)+ ((UInt32)buf_temp[4]<<8)+ buf_temp[5];
 						if((buf_temp[2]&0x80)>0)
 						{
-							pos=(UInt32)~pos;
+							pos=~pos;
 							pos++;
 							textBox31.Text = String.Format("-{0}",pos);
 						}
@@ -476,7 +476,7 @@ namespace quadeRia
 						}
                     }
                 }
-                // Frame layout (13 bytes): a big-endian fault word in bytes 3–4, held in posH2,
+                // Frame layout (13 bytes): a big-endian fault word in bytes 3–4, held in ErrCode,
                 // and a signed 8-bit value in byte 5 shown in textBox25.
                 if(buf[offset]==0xEE&&buf_length>=13)
                 {
@@ -494,22 +494,22 @@ namespace quadeRia
                 			txt_buf += String.Format("{0:x} ", (int)buf_temp[i]);
                 		richTextBox4.Text += txt_buf + Environment.NewLine;
 					}
-                	UInt16 posH2;
-                	posH2=(UInt16)((UInt16)(buf_temp[3] << 8) + buf_temp[4]);
-                	byte dir;
-                	dir=buf_temp[5];
+                	UInt16 ErrCode;
+                	ErrCode=(UInt16)((buf_temp[3] << 8) + buf_temp[4]);
+                	byte AmbientTemperature;
+                	AmbientTemperature=buf_temp[5];
 						// Signed 8-bit, decoded as in the temperature field; 0xFF shows "-1".
 						if((buf_temp[5]&0x80)>0)
 						{
-							dir=(byte)~dir;
-							dir++;
-							textBox25.Text = String.Format("-{0}",dir);
+							AmbientTemperature=(byte)~AmbientTemperature;
+							AmbientTemperature++;
+							textBox25.Text = String.Format("-{0}",AmbientTemperature);
 						}
 						else
                         {
-                        	textBox25.Text = String.Format("{0}",dir);
+                        	textBox25.Text = String.Format("{0}",AmbientTemperature);
                         }
-                    // Reset to gray before the set bits are lit. Bit 0 of posH2 has no label and
+                    // Reset to gray before the set bits are lit. Bit 0 of ErrCode has no label and
                     // is ignored.
                     label舵机185错误状态1.ForeColor = Color.DarkGray;
                     label舵机185错误状态2.ForeColor = Color.DarkGray;
@@ -526,63 +526,63 @@ namespace quadeRia
                     label舵机185错误状态13.ForeColor = Color.DarkGray;
                     label舵机185错误状态14.ForeColor = Color.DarkGray;
                     label舵机185错误状态15.ForeColor = Color.DarkGray;
-                    if ((posH2 & 0x2) > 0)
+                    if ((ErrCode & 0x2) > 0)
                     {
 						label舵机185错误状态1.ForeColor = Color.Red;
                     }
-                    if ((posH2 & 0x4) > 0)
+                    if ((ErrCode & 0x4) > 0)
                     {
 						label舵机185错误状态2.ForeColor = Color.Red;
                     }
-                    if ((posH2 & 0x8) > 0)
+                    if ((ErrCode & 0x8) > 0)
                     {
 						label舵机185错误状态3.ForeColor = Color.Red;
                     }
-                    if ((posH2 & 0x10) > 0)
+                    if ((ErrCode & 0x10) > 0)
                     {
 						label舵机185错误状态4.ForeColor = Color.Red;
                     }
-                    if ((posH2 & 0x20) > 0)
+                    if ((ErrCode & 0x20) > 0)
                     {
 						label舵机185错误状态5.ForeColor = Color.Red;
                     }
-                    if ((posH2 & 0x040) > 0)
+                    if ((ErrCode & 0x040) > 0)
                     {
 						label舵机185错误状态6.ForeColor = Color.Red;
                     }
-                    if ((posH2 & 0x080) > 0)
+                    if ((ErrCode & 0x080) > 0)
                     {
 						label舵机185错误状态7.ForeColor = Color.Red;
                     }
-                    if ((posH2 & 0x0100) > 0)
+                    if ((ErrCode & 0x0100) > 0)
                     {
 						label舵机185错误状态8.ForeColor = Color.Red;
                     }
-                    if ((posH2 & 0x0200) > 0)
+                    if ((ErrCode & 0x0200) > 0)
                     {
 						label舵机185错误状态9.ForeColor = Color.Red;
                     }
-                    if ((posH2 & 0x0400) > 0)
+                    if ((ErrCode & 0x0400) > 0)
                     {
 						label舵机185错误状态10.ForeColor = Color.Red;
                     }
-                    if ((posH2 & 0x0800) > 0)
+                    if ((ErrCode & 0x0800) > 0)
                     {
 						label舵机185错误状态11.ForeColor = Color.Red;
                     }
-                    if ((posH2 & 0x1000) > 0)
+                    if ((ErrCode & 0x1000) > 0)
                     {
 						label舵机185错误状态12.ForeColor = Color.Red;
                     }
-                    if ((posH2 & 0x2000) > 0)
+                    if ((ErrCode & 0x2000) > 0)
                     {
 						label舵机185错误状态13.ForeColor = Color.Red;
                     }
-                    if ((posH2 & 0x4000) > 0)
+                    if ((ErrCode & 0x4000) > 0)
                     {
 						label舵机185错误状态14.ForeColor = Color.Red;
                     }
-                    if ((posH2 & 0x8000) > 0)
+                    if ((ErrCode & 0x8000) > 0)
                     {
 						label舵机185错误状态15.ForeColor = Color.Red;
                     }
@@ -607,7 +607,7 @@ namespace quadeRia
 					if(buf_temp[1]==1)
 					{
                 		UInt16 LineAngle;
-                		LineAngle=(ushort)((ushort)(buf_temp[2] << 8) + buf_temp[3]);
+                		LineAngle=(ushort)((buf_temp[2] << 8) + buf_temp[3]);
 						textBox26.Text = String.Format("{0}",LineAngle);
                 		if(is_debug)
                 		{
@@ -616,18 +616,18 @@ namespace quadeRia
 					}
 					else if(buf_temp[1]==2)
 					{
-                		UInt16 Vd;
-                		Vd=0;
-                		Vd=(ushort)((ushort)(buf_temp[2] << 8) + buf_temp[3]);
+                		UInt16 Speed;
+                		Speed=0;
+                		Speed=(ushort)((buf_temp[2] << 8) + buf_temp[3]);
 						if((buf_temp[2]&0x80)>0)
 						{
-							Vd=(ushort)~Vd;
-							Vd++;
-							textBox21.Text = String.Format("-{0}",Vd);
+							Speed=(ushort)~Speed;
+							Speed++;
+							textBox21.Text = String.Format("-{0}",Speed);
 						}
 						else
                         {
-                        	textBox21.Text = String.Format("{0}",Vd);
+                        	textBox21.Text = String.Format("{0}",Speed);
                         }
                 		if(is_debug)
                 		{
@@ -637,7 +637,7 @@ namespace quadeRia
 					else if(buf_temp[1]==3)
 					{
                 		UInt16 Iq;
-                		Iq=(ushort)((ushort)(buf_temp[2] << 8) + buf_temp[3]);
+                		Iq=(ushort)((buf_temp[2] << 8) + buf_temp[3]);
 						// As in the 0xAC 0xEE frame, the sign comes from currentDir, not from the
 						// data.
 						if(currentDir == 1)
@@ -675,7 +675,7 @@ namespace quadeRia
                 		pos = ((UInt32)buf_temp[2]<<24) + ((UInt32)buf_temp[3]<<16)+ ((UInt32)buf_temp[4]<<8)+ buf_temp[5];
 						if((buf_temp[2]&0x80)>0)
 						{
-							pos=(UInt32)~pos;
+							pos=~pos;
 							pos++;
 							textBox17.Text = String.Format("-{0}",pos);
 						}
