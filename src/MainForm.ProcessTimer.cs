@@ -663,69 +663,69 @@ namespace quadeRia
         {
             // Labels are only ever turned green here and none are greyed, so a label lit by an
             // earlier call stays lit.
-            byte a;
-            a = tempBuf2;
-            a = tempBuf2;
-            a >>= 4;
-            if (a == 1)
+            byte nibble;
+            nibble = tempBuf2;
+            nibble = tempBuf2;
+            nibble >>= 4;
+            if (nibble == 1)
                 label舵机185反馈方式1_3.ForeColor = Color.Green;
-            else if (a == 2)
+            else if (nibble == 2)
                 label舵机185反馈方式2_3.ForeColor = Color.Green;
-            else if (a == 3)
+            else if (nibble == 3)
                 label舵机185反馈方式3_3.ForeColor = Color.Green;
-            else if (a == 4)
+            else if (nibble == 4)
                 label舵机185反馈方式4_3.ForeColor = Color.Green;
-            else if (a == 5)
+            else if (nibble == 5)
                 label舵机185反馈方式5_3.ForeColor = Color.Green;
-            else if (a == 6)
+            else if (nibble == 6)
                 label舵机185反馈方式6_3.ForeColor = Color.Green;
-            else if (a == 12)
+            else if (nibble == 12)
                 label舵机185反馈方式7_3.ForeColor = Color.Green;
 
             // The signal type is a value here, not bit flags as in show_work_mode_servo, so only
             // one label can light.
-            a = (byte)(tempBuf2 & 0x0f);
-            if (a == 1)
+            nibble = (byte)(tempBuf2 & 0x0f);
+            if (nibble == 1)
             {
                 label舵机185信号类型1_3.ForeColor = Color.Green;
             }
-            if (a == 2)
+            if (nibble == 2)
             {
                 label舵机185信号类型4_3.ForeColor = Color.Green;
             }
-            if (a == 3)
+            if (nibble == 3)
             {
                 label舵机185信号类型3_3.ForeColor = Color.Green;
             }
-            if (a == 4)
+            if (nibble == 4)
             {
                 label舵机185信号类型2_3.ForeColor = Color.Green;
             }
 
-            a = tempBuf3;
-            a >>= 4;
+            nibble = tempBuf3;
+            nibble >>= 4;
 
             // All three mode flags are cleared first, so an unknown high nibble leaves none set.
             // Mode 2 lights a label but sets no flag.
             g_170舵机_3代_速度模式 = false;
             g_170舵机_3代_位置模式_相对 = false;
             g_170舵机_3代_位置模式_绝对 = false;
-            if (a == 1)
+            if (nibble == 1)
             {
                 label舵机185工作模式3_3.ForeColor = Color.Green;
                 g_170舵机_3代_速度模式 = true;
             }
-            else if (a == 4)
+            else if (nibble == 4)
             {
                 label舵机185工作模式2_3.ForeColor = Color.Green;
                 g_170舵机_3代_位置模式_相对 = true;
             }
-            else if (a == 3)
+            else if (nibble == 3)
             {
                 label舵机185工作模式4_3.ForeColor = Color.Green;
                 g_170舵机_3代_位置模式_绝对 = true;
             }
-            else if (a == 2)
+            else if (nibble == 2)
                 label舵机185工作模式1_3.ForeColor = Color.Green;
 
 
@@ -745,20 +745,20 @@ namespace quadeRia
         /// </summary>
         private void show_work_mode_servo(byte tempBuf2, byte tempBuf3)
         {
-            byte a;
-            a = tempBuf2;
-            a >>= 4;
-            if (a == 1)
+            byte nibble;
+            nibble = tempBuf2;
+            nibble >>= 4;
+            if (nibble == 1)
                 label舵机185反馈方式1.ForeColor = Color.Green;
-            else if (a == 2)
+            else if (nibble == 2)
                 label舵机185反馈方式2.ForeColor = Color.Green;
-            else if (a == 3)
+            else if (nibble == 3)
                 label舵机185反馈方式3.ForeColor = Color.Green;
-            else if (a == 4)
+            else if (nibble == 4)
                 label舵机185反馈方式4.ForeColor = Color.Green;
-            else if (a == 5)
+            else if (nibble == 5)
                 label舵机185反馈方式5.ForeColor = Color.Green;
-            else if (a == 6)
+            else if (nibble == 6)
                 label舵机185反馈方式6.ForeColor = Color.Green;
 
             if ((tempBuf2 & 0x01) > 0)
@@ -778,40 +778,40 @@ namespace quadeRia
                 label舵机185信号类型2.ForeColor = Color.Green;
             }
 
-            a = tempBuf3;
-            a >>= 4;
+            nibble = tempBuf3;
+            nibble >>= 4;
 
             // Both flags are cleared before decoding. Mode 2 lights 工作模式3, not 工作模式2, and mode 3
             // lights a label but sets neither flag.
             g_185舵机_速度模式 = false;
             g_185舵机_位置模式 = false;
-            if (a == 1)
+            if (nibble == 1)
             {
                 label舵机185工作模式1.ForeColor = Color.Green;
                 g_185舵机_速度模式 = true;
             }
-            else if (a == 2)
+            else if (nibble == 2)
             {
                 label舵机185工作模式3.ForeColor = Color.Green;
                 g_185舵机_位置模式 = true;
             }
-            else if (a == 3)
+            else if (nibble == 3)
                 label舵机185工作模式2.ForeColor = Color.Green;
 
 
-            a = tempBuf2;
-            a >>= 4;
-            if (a == 1)
+            nibble = tempBuf2;
+            nibble >>= 4;
+            if (nibble == 1)
                 label舵机185反馈方式1_2.ForeColor = Color.Green;
-            else if (a == 2)
+            else if (nibble == 2)
                 label舵机185反馈方式2_2.ForeColor = Color.Green;
-            else if (a == 3)
+            else if (nibble == 3)
                 label舵机185反馈方式3_2.ForeColor = Color.Green;
-            else if (a == 4)
+            else if (nibble == 4)
                 label舵机185反馈方式4_2.ForeColor = Color.Green;
-            else if (a == 5)
+            else if (nibble == 5)
                 label舵机185反馈方式5_2.ForeColor = Color.Green;
-            else if (a == 6)
+            else if (nibble == 6)
                 label舵机185反馈方式6_2.ForeColor = Color.Green;
 
             if ((tempBuf2 & 0x01) > 0)
@@ -831,22 +831,22 @@ namespace quadeRia
                 label舵机185信号类型2_2.ForeColor = Color.Green;
             }
 
-            a = tempBuf3;
-            a >>= 4;
+            nibble = tempBuf3;
+            nibble >>= 4;
 
             g_170舵机_位置模式 = false;
             g_170舵机_速度模式 = false;
-            if (a == 1)
+            if (nibble == 1)
             {
                 label舵机185工作模式1_2.ForeColor = Color.Green;
                 g_170舵机_速度模式 = true;
             }
-            else if (a == 2)
+            else if (nibble == 2)
             {
                 label舵机185工作模式3_2.ForeColor = Color.Green;
                 g_170舵机_位置模式 = true;
             }
-            else if (a == 3)
+            else if (nibble == 3)
                 label舵机185工作模式2_2.ForeColor = Color.Green;
 
             richTextBox7.Text = richTextBox7.Text + string.Format("{0}", "show_work_mode() tempBuf3 =" + tempBuf3) + Environment.NewLine;
@@ -859,60 +859,60 @@ namespace quadeRia
         /// </summary>
         private void show_work_mode_double(byte tempBuf2, byte tempBuf3)
         {
-            byte a;
-            a = tempBuf2;
-            a &= 0x0f;
-            if (a == 1)
+            byte nibble;
+            nibble = tempBuf2;
+            nibble &= 0x0f;
+            if (nibble == 1)
                 label2反馈方式1.ForeColor = Color.Green;
-            else if (a == 2)
+            else if (nibble == 2)
                 label2反馈方式2.ForeColor = Color.Green;
-            else if (a == 3)
+            else if (nibble == 3)
                 label2反馈方式3.ForeColor = Color.Green;
-            else if (a == 4)
+            else if (nibble == 4)
                 label2反馈方式4.ForeColor = Color.Green;
-            else if (a == 6)
+            else if (nibble == 6)
                 label2反馈方式5.ForeColor = Color.Green;
-            else if (a == 7)
+            else if (nibble == 7)
                 label2反馈方式6.ForeColor = Color.Green;
-            else if (a == 8)
+            else if (nibble == 8)
                 label2反馈方式7.ForeColor = Color.Green;
-            else if (a == 9)
+            else if (nibble == 9)
                 label2反馈方式8.ForeColor = Color.Green;
-            else if (a == 10)
+            else if (nibble == 10)
                 label2反馈方式9.ForeColor = Color.Green;
-            else if (a == 11)
+            else if (nibble == 11)
                 label2反馈方式10.ForeColor = Color.Green;
 
-            a = tempBuf2;
-            a >>= 4;
+            nibble = tempBuf2;
+            nibble >>= 4;
 
-            if (a == 1)
+            if (nibble == 1)
             {
                 label2信号类型1.ForeColor = Color.Green;
             }
-            if (a == 2)
+            if (nibble == 2)
             {
                 label2信号类型4.ForeColor = Color.Green;
             }
-            if (a == 3)
+            if (nibble == 3)
             {
                 label2信号类型3.ForeColor = Color.Green;
             }
-            if (a == 4)
+            if (nibble == 4)
             {
                 label2信号类型2.ForeColor = Color.Green;
             }
 
             // The working mode is the high nibble of tempBuf3; its low nibble is never read.
-            a = tempBuf3;
-            a >>= 4;
-            if (a == 1)
+            nibble = tempBuf3;
+            nibble >>= 4;
+            if (nibble == 1)
                 label2工作模式1.ForeColor = Color.Green;
-            else if (a == 2)
+            else if (nibble == 2)
                 label2工作模式2.ForeColor = Color.Green;
-            else if (a == 3)
+            else if (nibble == 3)
                 label2工作模式3.ForeColor = Color.Green;
-            else if (a == 4)
+            else if (nibble == 4)
                 label2工作模式4.ForeColor = Color.Green;
 
             richTextBox7.Text = richTextBox7.Text + string.Format("{0}", "show_work_mode() tempBuf3 =" + tempBuf3) + Environment.NewLine;

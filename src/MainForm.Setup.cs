@@ -19,153 +19,153 @@ namespace quadeRia
         /// </summary>
         private void show_work_mode_double2(byte tempBuf2, byte tempBuf3, byte tempBuf4, byte tempBuf5)
         {
-            byte distanceTemp;
-            distanceTemp = tempBuf2;
+            byte nibble;
+            nibble = tempBuf2;
             // Feedback codes skip 5. Codes 1–4 light labels 1–4 and codes 6–11 light labels 5–10,
             // while 0, 5 and 12–15 light nothing.
-            distanceTemp &= 0xf;
-            if (distanceTemp == 1)
+            nibble &= 0xf;
+            if (nibble == 1)
             {
                 label2反馈方式1.ForeColor = Color.Green;
             }
-            else if (distanceTemp == 2)
+            else if (nibble == 2)
             {
                 label2反馈方式2.ForeColor = Color.Green;
             }
-            else if (distanceTemp == 3)
+            else if (nibble == 3)
             {
                 label2反馈方式3.ForeColor = Color.Green;
             }
-            else if (distanceTemp == 4)
+            else if (nibble == 4)
             {
                 label2反馈方式4.ForeColor = Color.Green;
             }
-            else if (distanceTemp == 6)
+            else if (nibble == 6)
             {
                 label2反馈方式5.ForeColor = Color.Green;
             }
-            else if (distanceTemp == 7)
+            else if (nibble == 7)
             {
                 label2反馈方式6.ForeColor = Color.Green;
             }
-            else if (distanceTemp == 8)
+            else if (nibble == 8)
             {
                 label2反馈方式7.ForeColor = Color.Green;
             }
-            else if (distanceTemp == 9)
+            else if (nibble == 9)
             {
                 label2反馈方式8.ForeColor = Color.Green;
             }
-            else if (distanceTemp == 10)
+            else if (nibble == 10)
             {
                 label2反馈方式9.ForeColor = Color.Green;
             }
-            else if (distanceTemp == 11)
+            else if (nibble == 11)
             {
                 label2反馈方式10.ForeColor = Color.Green;
             }
 
-            distanceTemp = tempBuf2;
-            distanceTemp >>= 4;
+            nibble = tempBuf2;
+            nibble >>= 4;
             // Signal codes 2 and 4 cross over, lighting labels 4 and 2 respectively.
-            if (distanceTemp == 1)
+            if (nibble == 1)
             {
                 label2信号类型1.ForeColor = Color.Green;
             }
-            if (distanceTemp == 2)
+            if (nibble == 2)
             {
                 label2信号类型4.ForeColor = Color.Green;
             }
-            if (distanceTemp == 3)
+            if (nibble == 3)
             {
                 label2信号类型3.ForeColor = Color.Green;
             }
-            if (distanceTemp == 4)
+            if (nibble == 4)
             {
                 label2信号类型2.ForeColor = Color.Green;
             }
-            if (distanceTemp == 5)
+            if (nibble == 5)
             {
                 label2信号类型5.ForeColor = Color.Green;
             }
 
-            distanceTemp = tempBuf3;
-            distanceTemp >>= 4;
-            if (distanceTemp == 1)
+            nibble = tempBuf3;
+            nibble >>= 4;
+            if (nibble == 1)
             {
                 label2工作模式1.ForeColor = Color.Green;
             }
-            else if (distanceTemp == 2)
+            else if (nibble == 2)
             {
                 label2工作模式2.ForeColor = Color.Green;
             }
-            else if (distanceTemp == 3)
+            else if (nibble == 3)
             {
                 label2工作模式3.ForeColor = Color.Green;
             }
-            else if (distanceTemp == 4)
+            else if (nibble == 4)
             {
                 label2工作模式4.ForeColor = Color.Green;
             }
 
-            distanceTemp = tempBuf4;
-            distanceTemp &= 0xf;
-            if (distanceTemp == 1)
+            nibble = tempBuf4;
+            nibble &= 0xf;
+            if (nibble == 1)
             {
                 label2反馈方式1_2.ForeColor = Color.Green;
             }
-            else if (distanceTemp == 2)
+            else if (nibble == 2)
             {
                 label2反馈方式2_2.ForeColor = Color.Green;
             }
-            else if (distanceTemp == 3)
+            else if (nibble == 3)
             {
                 label2反馈方式3_2.ForeColor = Color.Green;
             }
-            else if (distanceTemp == 4)
+            else if (nibble == 4)
             {
                 label2反馈方式4_2.ForeColor = Color.Green;
             }
-            else if (distanceTemp == 6)
+            else if (nibble == 6)
             {
                 label2反馈方式5_2.ForeColor = Color.Green;
             }
-            else if (distanceTemp == 7)
+            else if (nibble == 7)
             {
                 label2反馈方式6_2.ForeColor = Color.Green;
             }
-            else if (distanceTemp == 8)
+            else if (nibble == 8)
             {
                 label2反馈方式7_2.ForeColor = Color.Green;
             }
-            else if (distanceTemp == 9)
+            else if (nibble == 9)
             {
                 label2反馈方式8_2.ForeColor = Color.Green;
             }
-            else if (distanceTemp == 10)
+            else if (nibble == 10)
             {
                 label2反馈方式9_2.ForeColor = Color.Green;
             }
-            else if (distanceTemp == 11)
+            else if (nibble == 11)
             {
                 label2反馈方式10_2.ForeColor = Color.Green;
             }
 
-            distanceTemp = tempBuf5;
-            distanceTemp >>= 4;
-            if (distanceTemp == 1)
+            nibble = tempBuf5;
+            nibble >>= 4;
+            if (nibble == 1)
             {
                 label2工作模式1_2.ForeColor = Color.Green;
             }
-            else if (distanceTemp == 2)
+            else if (nibble == 2)
             {
                 label2工作模式2_2.ForeColor = Color.Green;
             }
-            else if (distanceTemp == 3)
+            else if (nibble == 3)
             {
                 label2工作模式3_2.ForeColor = Color.Green;
             }
-            else if (distanceTemp == 4)
+            else if (nibble == 4)
             {
                 label2工作模式4_2.ForeColor = Color.Green;
             }
@@ -180,128 +180,128 @@ namespace quadeRia
         /// </summary>
         private void show_work_mode(byte tempBuf2, byte tempBuf3)
         {
-            byte distanceTemp;
-            distanceTemp = tempBuf2;
-            distanceTemp &= 0xf;
-            if (distanceTemp == 1)
+            byte nibble;
+            nibble = tempBuf2;
+            nibble &= 0xf;
+            if (nibble == 1)
             {
                 label反馈方式1.ForeColor = Color.Green;
             }
-            else if (distanceTemp == 2)
+            else if (nibble == 2)
             {
                 label反馈方式2.ForeColor = Color.Green;
             }
-            else if (distanceTemp == 3)
+            else if (nibble == 3)
             {
                 label反馈方式3.ForeColor = Color.Green;
             }
-            else if (distanceTemp == 4)
+            else if (nibble == 4)
             {
                 label反馈方式4.ForeColor = Color.Green;
             }
-            else if (distanceTemp == 6)
+            else if (nibble == 6)
             {
                 label反馈方式5.ForeColor = Color.Green;
             }
-            else if (distanceTemp == 7)
+            else if (nibble == 7)
             {
                 label反馈方式6.ForeColor = Color.Green;
             }
-            else if (distanceTemp == 8)
+            else if (nibble == 8)
             {
                 label反馈方式7.ForeColor = Color.Green;
             }
-            else if (distanceTemp == 9)
+            else if (nibble == 9)
             {
                 label反馈方式8.ForeColor = Color.Green;
             }
-            else if (distanceTemp == 10)
+            else if (nibble == 10)
             {
                 label反馈方式9.ForeColor = Color.Green;
             }
-            else if (distanceTemp == 11)
+            else if (nibble == 11)
             {
                 label反馈方式10.ForeColor = Color.Green;
             }
 
             // Same crossed mapping as the signal codes above, but only codes 1–4 are handled here.
-            distanceTemp = tempBuf2;
-            distanceTemp >>= 4;
-            if (distanceTemp == 1)
+            nibble = tempBuf2;
+            nibble >>= 4;
+            if (nibble == 1)
             {
                 label信号类型1.ForeColor = Color.Green;
             }
-            if (distanceTemp == 2)
+            if (nibble == 2)
             {
                 label信号类型4.ForeColor = Color.Green;
             }
-            if (distanceTemp == 3)
+            if (nibble == 3)
             {
                 label信号类型3.ForeColor = Color.Green;
             }
-            if (distanceTemp == 4)
+            if (nibble == 4)
             {
                 label信号类型2.ForeColor = Color.Green;
             }
 
-            distanceTemp = tempBuf3;
-            distanceTemp >>= 4;
+            nibble = tempBuf3;
+            nibble >>= 4;
             // All three mode flags are cleared first, so a nibble outside 1–4 leaves none set.
             // Both 3 and 4 set g_is_wz_mode.
             g_is_Speed_Mode = false;
             g_is_nj_mode = false;
             g_is_wz_mode = false;
 
-            if (distanceTemp == 1)
+            if (nibble == 1)
             {
                 g_is_Speed_Mode = true;
                 label工作模式1.ForeColor = Color.Green;
             }
-            else if (distanceTemp == 2)
+            else if (nibble == 2)
             {
                 label工作模式2.ForeColor = Color.Green;
                 g_is_nj_mode = true;
             }
-            else if (distanceTemp == 3)
+            else if (nibble == 3)
             {
                 label工作模式3.ForeColor = Color.Green;
                 g_is_wz_mode = true;
             }
-            else if (distanceTemp == 4)
+            else if (nibble == 4)
             {
                 label工作模式4.ForeColor = Color.Green;
                 g_is_wz_mode = true;
             }
-            // distanceTemp - 1 is int arithmetic, so a mode nibble of 0 passes -1 rather than
+            // nibble - 1 is int arithmetic, so a mode nibble of 0 passes -1 rather than
             // wrapping to 255. The mode comes with every status pass, so while the motor is
             // enabled (buttonDisableControl usable) its buttons are left as buttonControl set them.
             if (!buttonDisableControl.Enabled)
-                单机_enable_操作(distanceTemp - 1);
+                单机_enable_操作(nibble - 1);
             // The high nibble of tempBuf2 that chose the signal-type label above also selects the
             // second feedback label set. Here the values 1–6 map directly to labels 1–6.
-            distanceTemp = tempBuf2;
-            distanceTemp >>= 4;
-            if (distanceTemp == 1)
+            nibble = tempBuf2;
+            nibble >>= 4;
+            if (nibble == 1)
             {
                 label反馈方式1_2.ForeColor = Color.Green;
             }
-            else if (distanceTemp == 2)
+            else if (nibble == 2)
             {
                 label反馈方式2_2.ForeColor = Color.Green;
             }
-            else if (distanceTemp == 3)
+            else if (nibble == 3)
             {
                 label反馈方式3_2.ForeColor = Color.Green;
             }
-            else if (distanceTemp == 4)
+            else if (nibble == 4)
             {
                 label反馈方式4_2.ForeColor = Color.Green;
             }
-            else if (distanceTemp == 5)
+            else if (nibble == 5)
             {
                 label反馈方式5_2.ForeColor = Color.Green;
             }
-            else if (distanceTemp == 6)
+            else if (nibble == 6)
             {
                 label反馈方式6_2.ForeColor = Color.Green;
             }
@@ -328,17 +328,17 @@ namespace quadeRia
 
             // In the second mode set, 2 lights label 3_2 and 3 lights label 2_2. No other value
             // lights anything.
-            distanceTemp = tempBuf3;
-            distanceTemp >>= 4;
-            if (distanceTemp == 1)
+            nibble = tempBuf3;
+            nibble >>= 4;
+            if (nibble == 1)
             {
                 label工作模式1_2.ForeColor = Color.Green;
             }
-            else if (distanceTemp == 2)
+            else if (nibble == 2)
             {
                 label工作模式3_2.ForeColor = Color.Green;
             }
-            else if (distanceTemp == 3)
+            else if (nibble == 3)
             {
                 label工作模式2_2.ForeColor = Color.Green;
             }
@@ -417,7 +417,6 @@ namespace quadeRia
             DevOffLinetimer.Enabled = false;
             int i;
             byte[] data;
-            int num;
             this.g_is_first = true;
             buttonWriteDev.Enabled = false;
             for (i = 0; i < this.setup_info.group_changed.Length; i++)
@@ -539,8 +538,7 @@ namespace quadeRia
             }
             comRecvQueue.Clear();
             byteQueue.Clear();
-            num = this.probe_queue_get_right_data();
-            if (num != 1)
+            if (this.probe_queue_get_right_data() != 1)
             {
                 MessageBox.Show("错误的串口配置数据");
                 return;
@@ -559,9 +557,9 @@ namespace quadeRia
             {
                 this.g_send_count = 4;
                 this.g_send_buffer[0] = (byte)0xf0;
-                this.g_send_buffer[1] = (byte)index;
-                this.g_send_buffer[2] = (byte)data1;
-                this.g_send_buffer[3] = (byte)data2;
+                this.g_send_buffer[1] = index;
+                this.g_send_buffer[2] = data1;
+                this.g_send_buffer[3] = data2;
                 // In 4-byte mode only the first four bytes go out, so this 0x05 is sent in 8-byte
                 // mode only.
                 this.g_send_buffer[4] = (byte)0x05;
@@ -573,9 +571,9 @@ namespace quadeRia
             {
                 this.g_send_count = 8;
                 this.g_send_buffer[0] = (byte)0xf0;
-                this.g_send_buffer[1] = (byte)index;
-                this.g_send_buffer[2] = (byte)data1;
-                this.g_send_buffer[3] = (byte)data2;
+                this.g_send_buffer[1] = index;
+                this.g_send_buffer[2] = data1;
+                this.g_send_buffer[3] = data2;
                 this.g_send_buffer[4] = (byte)0x05;
                 this.g_send_buffer[5] = (byte)0x00;
                 this.g_send_buffer[6] = (byte)0x00;
@@ -724,7 +722,7 @@ namespace quadeRia
 
         private void button1Write_Click(object sender, EventArgs e)
         {
-            this.send_setup_data((byte)1);
+            this.send_setup_data(1);
         }
 
         private void richTextBox1_TextChanged(object sender, EventArgs e)
