@@ -485,7 +485,7 @@ private void buttonSaveFile_Click(object sender, EventArgs e)
   SaveFileDialog saveFileDialog1 = new SaveFileDialog();
   saveFileDialog1.Filter = "配置文件|*.ky|所有文件|*.*";
   saveFileDialog1.FilterIndex = 0;
-  if (!saveFileDialog1.ShowDialog().Equals((object) DialogResult.OK))
+  if (!saveFileDialog1.ShowDialog().Equals(DialogResult.OK))
     return;
   string fileName = saveFileDialog1.FileName;
 
@@ -493,7 +493,7 @@ private void buttonSaveFile_Click(object sender, EventArgs e)
   try
   {
       // FileMode.Create replaces an existing file of the same name without asking.
-      binaryWriter = new BinaryWriter((Stream) new FileStream(fileName, FileMode.Create));
+      binaryWriter = new BinaryWriter(new FileStream(fileName, FileMode.Create));
   }
   catch (System.Exception ex)
   {
@@ -502,19 +502,19 @@ private void buttonSaveFile_Click(object sender, EventArgs e)
   }
   // The used entries are counted in a first pass because the count goes into the header, and the
   // header is written before any record.
-  byte num1 = 0;
+  byte usedCount = 0;
 
   for (int index = 0; index < this.setup_info.group2_used.Length; index ++)
   {
       if (this.setup_info.group2_used[index] == 0)
         continue;
-        num1 ++;
+        usedCount ++;
   }
 
   byte[] bytes = new byte[3];
-  bytes[0] = (byte) 171;
-  bytes[1] = (byte) 84;
-  bytes[2] = num1;
+  bytes[0] = 171;
+  bytes[1] = 84;
+  bytes[2] = usedCount;
   binaryWriter.Write(bytes);
 
   for (int index = 0; index < this.setup_info.group2_used.Length; index ++)
@@ -534,79 +534,75 @@ private void buttonSaveFile_Click(object sender, EventArgs e)
 private void buttonLoadFile_Click(object sender, EventArgs e)
 {
     BinaryReader binaryReader;
-    System.Exception ex;
-    int index1;
-    byte[] numArray;
-    int index2;
+    int i;
+    byte[] bytes;
+    int record;
 
   OpenFileDialog openFileDialog1 = new OpenFileDialog();
   openFileDialog1.Filter = "配置文件|*.ky|所有文件|*.*";
   openFileDialog1.FilterIndex = 0;
-  if (!openFileDialog1.ShowDialog().Equals((object) DialogResult.OK))
+  if (!openFileDialog1.ShowDialog().Equals(DialogResult.OK))
     return;
-  binaryReader = (BinaryReader) null;
+  binaryReader = null;
   try
   {
-    binaryReader = new BinaryReader((Stream) new FileStream(openFileDialog1.FileName, FileMode.Open));
+    binaryReader = new BinaryReader(new FileStream(openFileDialog1.FileName, FileMode.Open));
   }
-  catch (System.Exception ex1)
+  catch (System.Exception ex)
   {
-    ex = ex1;
     MessageBox.Show(ex.Message.ToString());
     return;
   }
   // Every group_changed flag is reset to 0 before the header is read. This happens even when the
   // file is later rejected.
-  index1 = 0;
-  while (index1 < this.setup_info.group_changed.Length)
+  i = 0;
+  while (i < this.setup_info.group_changed.Length)
   {
-    this.setup_info.group_changed[index1] = (byte) 0;
-    index1++;
+    this.setup_info.group_changed[i] = 0;
+    i++;
   }
-  numArray = new byte[3];
-  int num;
+  bytes = new byte[3];
+  int count;
   try
   {
     // On a file shorter than 3 bytes, ReadBytes returns a shorter array. The index below then
     // throws, and the catch shows the exception message.
-    numArray = binaryReader.ReadBytes(3);
+    bytes = binaryReader.ReadBytes(3);
     // These are the same two marker bytes that buttonSaveFile_Click writes.
-    if ((int) numArray[0] != (int) (byte) 171 || (int) numArray[1] != 84)
+    if (bytes[0] != 171 || bytes[1] != 84)
     {
       binaryReader.Close();
       MessageBox.Show("错误的文件格式");
       return;
     }
-    num = (int) numArray[2];
+    count = bytes[2];
     // A header with a count of 0 is rejected, so a file with no records is never sent.
-    if (num < 1)
+    if (count < 1)
     {
       binaryReader.Close();
       MessageBox.Show("错误的参数个数");
       return;
     }
   }
-  catch (System.Exception ex2)
+  catch (System.Exception ex)
   {
-    ex = ex2;
     binaryReader.Close();
     MessageBox.Show(ex.Message.ToString());
     return;
   }
   try
   {
-    for (index2 = 0; index2 < num; index2++)
+    for (record = 0; record < count; record++)
     {
-      numArray = binaryReader.ReadBytes(3);
-      send_param(numArray[0], numArray[1], numArray[2]);
+      bytes = binaryReader.ReadBytes(3);
+      send_param(bytes[0], bytes[1], bytes[2]);
       // Each record is followed by a 50 ms pause on the UI thread. Loading 200 records blocks the
       // form for about 10 s.
       Thread.Sleep(50);
     }
   }
-  catch (System.Exception ex3)
+  catch (System.Exception ex)
   {
-    ex = ex3;
     binaryReader.Close();
     MessageBox.Show(ex.Message.ToString());
     return;
@@ -619,11 +615,11 @@ private void buttonLoadFile_Click(object sender, EventArgs e)
 
 private void buttonPosition_Click_1(object sender, EventArgs e)
   {
-	  uint num = 0;
-	  int num2;
+	  uint encoded = 0;
+	  int position;
 	  try
 	  {
-		  num2 = int.Parse(this.textBoxPosition.Text.Trim());
+		  position = int.Parse(this.textBoxPosition.Text.Trim());
 	  }
 	  catch
 	  {
@@ -631,9 +627,9 @@ private void buttonPosition_Click_1(object sender, EventArgs e)
 		  return;
 	  }
 	  // Zero is treated as a forward move, so currentDir is 1.
-	  if (num2 >= 0)
+	  if (position >= 0)
 	  {
-		  num = (uint)num2;
+		  encoded = (uint)position;
 		  this.currentDir = 1;
 	  }
 	  else
@@ -641,15 +637,15 @@ private void buttonPosition_Click_1(object sender, EventArgs e)
 		  // Negative positions are sent in two's complement: the magnitude is inverted and then 1
 		  // is added. For -5 that is 5, then ~5 = 0xFFFFFFFA, then +1 = 0xFFFFFFFB, the same bit
 		  // pattern as (uint)-5.
-		  num = (uint)Math.Abs(num2);
-		  num = ~num;
-		  num += 1u;
+		  encoded = (uint)Math.Abs(position);
+		  encoded = ~encoded;
+		  encoded += 1u;
 		  this.currentDir = 0;
 	  }
 
 	  // This frame has the same shape as the stop frame, but byte 1 is 1 instead of 0. Bytes 2 and
 	  // 3 stay 0.
-	  byte[] array = new byte[]
+	  byte[] frame = new byte[]
 	  {
 			224,
 			1,
@@ -662,24 +658,23 @@ private void buttonPosition_Click_1(object sender, EventArgs e)
 	  };
 	  // The 32-bit value goes into bytes 4..7 most significant byte first. For 1000 (0x000003E8)
 	  // that is 00 00 03 E8, and for -5 it is FF FF FF FB.
-	  array[4] = (byte)(num >> 24);
-	  array[5] = (byte)(num >> 16);
-	  array[6] = (byte)(num >> 8);
-	  array[7] = (byte)num;
-	  GlobalData.comSendQueue.Enqueue(array);
+	  frame[4] = (byte)(encoded >> 24);
+	  frame[5] = (byte)(encoded >> 16);
+	  frame[6] = (byte)(encoded >> 8);
+	  frame[7] = (byte)encoded;
+	  GlobalData.comSendQueue.Enqueue(frame);
 	  this.buttonDisableControl.Enabled = true;
 	  // In debug mode the queued frame is echoed to richTextBox3 as hex.
 	  if (this.is_debug)
 	  {
 		  string value = "串口发送：";
-		  for (int i = 0; i < array.Count<byte>(); i++)
+		  for (int i = 0; i < frame.Count<byte>(); i++)
 		  {
 			  // "{0:x}" does not zero-pad, so 0x0B is logged as "b" and 0 as "0". Each byte is
 			  // followed by a space.
-			  value += string.Format("{0:x} ", (int)array[i]);
+			  value += string.Format("{0:x} ", frame[i]);
 		  }
-		  RichTextBox richTextBox = this.richTextBox3;
-		  richTextBox.Text = richTextBox.Text + value + Environment.NewLine;
+		  this.richTextBox3.Text = this.richTextBox3.Text + value + Environment.NewLine;
 	  }
 }
 
@@ -768,18 +763,18 @@ private void TimeOuttimer_Tick(object sender, System.EventArgs e)
 /// </summary>
 private void trackBar2_ValueChanged(object sender, System.EventArgs e)
   {
-    uint num = 0;
+    uint speed = 0;
     if (this.trackBar2.Value - 10000 >= 0)
     {
-      num = (uint) (this.trackBar2.Value - 10000);
+      speed = (uint) (this.trackBar2.Value - 10000);
       this.current2Dir = 1;
-      this.textBoxSpeedValue2.Text = String.Format("{0}", (object) num);
+      this.textBoxSpeedValue2.Text = String.Format("{0}", speed);
     }
     else
     {
-      num = (uint) ~(10000 - this.trackBar2.Value);
+      speed = (uint) ~(10000 - this.trackBar2.Value);
       this.current2Dir = 0;
-      this.textBoxSpeedValue2.Text = String.Format("-{0}", (object) (10000 - this.trackBar2.Value));
+      this.textBoxSpeedValue2.Text = String.Format("-{0}", 10000 - this.trackBar2.Value);
     }
     this.send_双机_values();
   }
@@ -819,19 +814,19 @@ private void trackBar2_ValueChanged(object sender, System.EventArgs e)
     byte[] buffer = new byte[12];
     for (int index = 0; index < 6; index++)
     {
-      buffer[0] = (byte) 224;
-      buffer[1] = (byte) 0;
-      buffer[2] = (byte) 0;
-      buffer[3] = (byte) 0;
-      buffer[4] = (byte) 0;
-      buffer[5] = (byte) 0;
-      buffer[6] = (byte) 0;
-      buffer[7] = (byte) 0;
-      buffer[8] = (byte) 0;
-      buffer[9] = (byte) 0;
-      buffer[10] = (byte) 0;
-      buffer[11] = (byte) 0;
-      GlobalData.comSendQueue.Enqueue((object) buffer);
+      buffer[0] = 224;
+      buffer[1] = 0;
+      buffer[2] = 0;
+      buffer[3] = 0;
+      buffer[4] = 0;
+      buffer[5] = 0;
+      buffer[6] = 0;
+      buffer[7] = 0;
+      buffer[8] = 0;
+      buffer[9] = 0;
+      buffer[10] = 0;
+      buffer[11] = 0;
+      GlobalData.comSendQueue.Enqueue(buffer);
       // DoEvents pumps the message queue inside the loop, so other click and timer handlers can
       // run before the loop finishes.
       Application.DoEvents();
@@ -863,19 +858,19 @@ private void trackBar2_ValueChanged(object sender, System.EventArgs e)
   private void button2Control1_Click(object sender, EventArgs e)
   {
     byte[] buffer = new byte[12];
-    buffer[0] = (byte) 224;
-    buffer[1] = (byte) 1;
-    buffer[2] = (byte) 0;
-    buffer[3] = (byte) 0;
-    buffer[4] = (byte) 0;
-    buffer[5] = (byte) 0;
-    buffer[6] = (byte) 0;
-    buffer[7] = (byte) 0;
-    buffer[8] = (byte) 0;
-    buffer[9] = (byte) 0;
-    buffer[10] = (byte) 0;
-    buffer[11] = (byte) 0;
-    GlobalData.comSendQueue.Enqueue((object) buffer);
+    buffer[0] = 224;
+    buffer[1] = 1;
+    buffer[2] = 0;
+    buffer[3] = 0;
+    buffer[4] = 0;
+    buffer[5] = 0;
+    buffer[6] = 0;
+    buffer[7] = 0;
+    buffer[8] = 0;
+    buffer[9] = 0;
+    buffer[10] = 0;
+    buffer[11] = 0;
+    GlobalData.comSendQueue.Enqueue(buffer);
     this.motor2ControlEnabel = true;
     this.button2Control1.BackColor = Color.FromName("Lime");
     this.button2DisableControl1.BackColor = Color.FromName("Control");
@@ -935,19 +930,19 @@ private void trackBar2_ValueChanged(object sender, System.EventArgs e)
   private void button2Control2_Click(object sender, EventArgs e)
   {
     byte[] buffer = new byte[12];
-    buffer[0] = (byte) 224;
-    buffer[1] = (byte) 2;
-    buffer[2] = (byte) 0;
-    buffer[3] = (byte) 0;
-    buffer[4] = (byte) 0;
-    buffer[5] = (byte) 0;
-    buffer[6] = (byte) 0;
-    buffer[7] = (byte) 0;
-    buffer[8] = (byte) 0;
-    buffer[9] = (byte) 0;
-    buffer[10] = (byte) 0;
-    buffer[11] = (byte) 0;
-    GlobalData.comSendQueue.Enqueue((object) buffer);
+    buffer[0] = 224;
+    buffer[1] = 2;
+    buffer[2] = 0;
+    buffer[3] = 0;
+    buffer[4] = 0;
+    buffer[5] = 0;
+    buffer[6] = 0;
+    buffer[7] = 0;
+    buffer[8] = 0;
+    buffer[9] = 0;
+    buffer[10] = 0;
+    buffer[11] = 0;
+    GlobalData.comSendQueue.Enqueue(buffer);
     this.motor3ControlEnabel = true;
     this.button2Control2.BackColor = Color.FromName("Lime");
     this.button2DisableControl1.BackColor = Color.FromName("Control");
@@ -979,22 +974,22 @@ private void trackBar2_ValueChanged(object sender, System.EventArgs e)
 
   private void trackBar3_ValueChanged(object sender, System.EventArgs e)
   {
-    uint num = 0;
+    uint speed = 0;
     if (this.trackBar3.Value - 10000 >= 0)
     {
-      num = (uint) (trackBar3.Value - 10000);
+      speed = (uint) (trackBar3.Value - 10000);
       // current3Dir is 1 when the value is at or above centre, so zero speed counts as forward.
       this.current3Dir = 1;
-      this.textBoxSpeedValue3.Text = String.Format("{0}", (object) num);
+      this.textBoxSpeedValue3.Text = String.Format("{0}", speed);
     }
     else
     {
       // For a slider value of 7500 the offset is 2500 (0x9C4). Then ~0x9C4 = 0xFFFFF63B, and +1
       // gives 0xFFFFF63C, which is -2500 in two's complement.
-      num = (uint) ~(10000 - this.trackBar3.Value);
-      ++num;
+      speed = (uint) ~(10000 - this.trackBar3.Value);
+      ++speed;
       this.current3Dir = 0;
-      this.textBoxSpeedValue3.Text = String.Format("-{0}", (object) (10000 - this.trackBar3.Value));
+      this.textBoxSpeedValue3.Text = String.Format("-{0}", 10000 - this.trackBar3.Value);
     }
     this.send_双机_values();
   }
