@@ -286,7 +286,7 @@ namespace quadeRia
         /// Offset between a record's first byte and the parameter index; 0x1E is 30. send_param
         /// adds the same 30 when writing.
         /// </summary>
-        const byte iBaseIndex = (byte)0x1E;
+        const byte iBaseIndex = 0x1E;
         /// <summary>
         /// Record counter for the progress bar within the current pass; it is reset to 1 at each
         /// start-of-table marker.
@@ -4045,12 +4045,12 @@ namespace quadeRia
                     {
                         // Value is data1 << 8 plus data2, read as thousandths. For example, 0x05
                         // and 0xDC give 1500, shown as 1.500.
-                        temp = (((((UInt16)setup_info.group1_data1[i]) << 8) + setup_info.group1_data2[i])) / 1000.0;
+                        temp = ((setup_info.group1_data1[i] << 8) + setup_info.group1_data2[i]) / 1000.0;
                         textBoxParam[i].Text = String.Format("{0:N3}", temp);
                     }
                     else
                     {
-                        textBoxParam[i].Text = String.Format("{0}", (((((UInt16)setup_info.group1_data1[i]) << 8) + setup_info.group1_data2[i])));
+                        textBoxParam[i].Text = String.Format("{0}", (setup_info.group1_data1[i] << 8) + setup_info.group1_data2[i]);
                     }
                     
                     // For a row the user has edited, the typed text stays in the RAM box. The
@@ -4064,25 +4064,25 @@ namespace quadeRia
                         pStr = "";
                         if (setup_info.group_data_type[i] == 0)
                         {
-                            temp = (((((UInt16)setup_info.group2_data1[i]) << 8) + setup_info.group2_data2[i])) / 1000.0;
+                            temp = ((setup_info.group2_data1[i] << 8) + setup_info.group2_data2[i]) / 1000.0;
                             pStr = String.Format("{0:N3}", temp);
 
                         }
                         else
                         {
-                            pStr = String.Format("{0}", (((((UInt16)setup_info.group2_data1[i]) << 8) + setup_info.group2_data2[i])));
+                            pStr = String.Format("{0}", (setup_info.group2_data1[i] << 8) + setup_info.group2_data2[i]);
                         }
                     }
                     else
                     {
                         if (setup_info.group_data_type[i] == 0)
                         {
-                            temp = (((((UInt16)setup_info.group2_data1[i]) << 8) + setup_info.group2_data2[i])) / 1000.0;
+                            temp = ((setup_info.group2_data1[i] << 8) + setup_info.group2_data2[i]) / 1000.0;
                             textBoxRAM[i].Text = String.Format("{0:N3}", temp);
                         }
                         else
                         {
-                            textBoxRAM[i].Text = String.Format("{0}", (((((UInt16)setup_info.group2_data1[i]) << 8) + setup_info.group2_data2[i])));
+                            textBoxRAM[i].Text = String.Format("{0}", (setup_info.group2_data1[i] << 8) + setup_info.group2_data2[i]);
                         }
                     }
 
@@ -4091,12 +4091,12 @@ namespace quadeRia
                     {
                         // Group 3 fills the ROM (factory value) column, group 2 the RAM column and
                         // group 1 the hidden Param column.
-                        temp = (((((UInt16)setup_info.group3_data1[i]) << 8) + setup_info.group3_data2[i])) / 1000.0;
+                        temp = ((setup_info.group3_data1[i] << 8) + setup_info.group3_data2[i]) / 1000.0;
                         textBoxROM[i].Text = String.Format("{0:N3}", temp);
                     }
                     else
                     {
-                        textBoxROM[i].Text = String.Format("{0}", (((((UInt16)setup_info.group3_data1[i]) << 8) + setup_info.group3_data2[i])));
+                        textBoxROM[i].Text = String.Format("{0}", (setup_info.group3_data1[i] << 8) + setup_info.group3_data2[i]);
                     }
                     
                     // Lets the form repaint between rows, because a full redraw runs inside a
@@ -4579,7 +4579,7 @@ namespace quadeRia
             g_send_buffer[0] = 240;
             // The parameter index goes out offset by 30, the same offset (iBaseIndex, 0x1E) that
             // incoming records carry, so index 5 is sent as 35.
-            g_send_buffer[1] = (byte)(index + 30);
+            g_send_buffer[1] = (byte)(index + iBaseIndex);
             // The value is sent high byte first, matching the way show_setup_ui rebuilds values as
             // data1 << 8 plus data2.
             g_send_buffer[2] = data1;
