@@ -4001,10 +4001,10 @@ namespace quadeRia
             double temp;
 
             // 进度条的位置
-            int setupByteCount = 96;
+            int recordsPerPass = 96;
             // One full pass is counted as 96 records; for example, record 48 gives 50 and record
             // 96 gives 100.
-            temp = (currentPos * 1.0f / setupByteCount) * 100;
+            temp = (currentPos * 1.0f / recordsPerPass) * 100;
 
             barPos = Convert.ToInt32(temp);
 
@@ -4111,7 +4111,7 @@ namespace quadeRia
         /// </summary>    
         public int probe_queue_get_right_data()
         {
-            int count = 0;
+            int i = 0;
             // No matching frame within 10 s returns 0, which the caller reports.
             DateTime until = DateTime.Now.AddSeconds(10);
 
@@ -4131,9 +4131,9 @@ namespace quadeRia
                     if (buffer.Length < 1)
                         continue;
 
-                    for (count = 0; count < buffer.Length; count++)
+                    for (i = 0; i < buffer.Length; i++)
                     {
-                        byteQueue.Enqueue(buffer[count]);
+                        byteQueue.Enqueue(buffer[i]);
                     }
 
                     // Gathers input until more than 8 bytes are buffered, which is enough to test
@@ -4190,7 +4190,7 @@ namespace quadeRia
         /// </summary>    
         private int process_setup_mode_data3()
         {
-            int count = 0;
+            int i = 0;
             // Moves every chunk waiting in the shared receive queue into byteQueue before any
             // parsing. A record split across two serial reads then joins up again in byteQueue.
             while (true)
@@ -4204,9 +4204,9 @@ namespace quadeRia
                 if (buffer.Length < 1)
                     break;
 
-                for (count = 0; count < buffer.Length; count++)
+                for (i = 0; i < buffer.Length; i++)
                 {
-                    byteQueue.Enqueue(buffer[count]);
+                    byteQueue.Enqueue(buffer[i]);
                 }
             }
 
@@ -4466,7 +4466,7 @@ namespace quadeRia
             String[] pStr;
             string sStr;
             UInt16 iTemp;
-            char YU;
+            char ch;
 
             if (index < 0 || index >= textBoxRAM.Length)
                 return;
@@ -4530,15 +4530,15 @@ namespace quadeRia
                     // 123. A character other than a digit is refused.
                     for (int i = 0; i < sStr.Length; i++)
                     {
-                        YU = sStr[i];
-                        if (YU < '0' || YU > '9')
+                        ch = sStr[i];
+                        if (ch < '0' || ch > '9')
                             throw new FormatException();
                         if (i == 0)
-                            iTemp += (UInt16)((YU - 48) * 100);
+                            iTemp += (UInt16)((ch - 48) * 100);
                         if (i == 1)
-                            iTemp += (UInt16)((YU - 48) * 10);
+                            iTemp += (UInt16)((ch - 48) * 10);
                         if (i == 2)
-                            iTemp += (UInt16)((YU - 48));
+                            iTemp += (UInt16)((ch - 48));
                     }
                     // Integer part plus fraction. For example, "1.5" becomes 1000 + 500 = 1500,
                     // which is sent as 0x05, 0xDC.
@@ -4564,8 +4564,8 @@ namespace quadeRia
 
             setup_info.group_changed[index] = 1;
             // Once a parameter is marked changed, show_setup_ui keeps showing this typed text in
-            // the RAM box instead of the value read back from the controller. The mark is never
-            // cleared by the shown code.
+            // the RAM box instead of the value read back from the controller. Nothing in this form
+            // clears the mark.
             setup_info.group_changed_context[index] = tStr;
 
         }
