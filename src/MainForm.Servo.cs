@@ -821,7 +821,7 @@ namespace quadeRia
 
             // The frame is kept so the timer can resend it. g_单机转矩数组 must hold at least 8 bytes or
             // Array.Copy throws.
-            Array.Copy(sendBuf, 0, g_单机转矩数组, 0, 8);
+            Array.Copy(sendBuf, 0, g_单机转矩数组, 0, sendBuf.Length);
             buttonDisableControl.Enabled = true;
             timer单机转矩.Enabled = true;
 
