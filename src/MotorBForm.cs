@@ -3823,9 +3823,8 @@ namespace quadeRia
             textBoxRAM[32].Enabled = false;
 
 
-            // Nulling these entries is what makes the rows read-only elsewhere. Both show_setup_ui
-            // and send_setup_data treat a null button as "do not touch", even though the buttons
-            // stay on the form.
+            // Nulling these entries is what makes the rows read-only elsewhere: send_setup_data
+            // treats a null button as "do not touch", even though the buttons stay on the form.
             buttonWrite[0] = null;
             buttonWrite[15] = null;
             buttonWrite[16] = null;
